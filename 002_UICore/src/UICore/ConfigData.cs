@@ -1,0 +1,307 @@
+using System;
+using System.Xml;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+
+namespace UICore
+{
+    /// <summary>
+    /// Process-wide store for the settings held in data.db. It keeps them in step with the native
+    /// service through the LanveRel.dll calls.
+    /// </summary>
+    public class ConfigData
+    {
+        /// <summary>
+        /// Called in a loop by the update thread. Each return is treated as one change signal for
+        /// the config file.
+        /// </summary>
+        [DllImport("LanveRel.dll")]
+        private static extern void ConfigChanged();
+
+        /// <summary>
+        /// Tells the native side that this process has just written the config file.
+        /// </summary>
+        [DllImport("LanveRel.dll")]
+        private static extern void NotifyConfigChanged();
+
+        /// <summary>
+        /// Returns a handle that must be passed back to ConfigUnlock. Both the reader and the
+        /// writer wrap file access in this pair so they do not touch data.db at the same time.
+        /// </summary>
+        [DllImport("LanveRel.dll")]
+        private static extern IntPtr ConfigLock();
+
+        [DllImport("LanveRel.dll")]
+        private static extern void ConfigUnlock(IntPtr hLock);
+
+        /// <summary>
+        /// A missing attribute reads as an empty string. The private helper in GetConfigData
+        /// returns "0" instead, so the two are not interchangeable.
+        /// </summary>
+        public static String isNullAttributes(XmlNode node)
+        {
+            if (node == null)
+                return "";
+            else
+                return node.Value;
+        }
+        /// <summary>
+        /// A missing attribute reads as 0. A present but non-numeric value throws FormatException.
+        /// </summary>
+        public static Int32 intNullAttributes(XmlNode node)
+        {
+            if (node == null)
+                return 0;
+            else
+                return Convert.ToInt32(node.Value);
+        }
+
+        private static ConfigData instance;
+
+        /// <summary>
+        /// Lazily creates the single instance. Creating it loads data.db at once, through the
+        /// configData initializer.
+        /// </summary>
+        public static ConfigData GetInstance()
+        {
+            if (instance == null)
+            {
+                instance = new ConfigData();
+            }
+
+            return instance;
+        }
+
+        /// <summary>
+        /// Filled from data.db when the instance is built. ReloadConfig replaces the whole object,
+        /// so callers holding an old ConfigElements reference keep stale values.
+        /// </summary>
+        public ConfigElements configData = new GetConfigData().CElements;
+
+        public void ReloadConfig()
+        {
+            configData = new GetConfigData().CElements;
+        }
+
+        /// <summary>
+        /// Set by the save thread just before it notifies. This lets the update thread skip
+        /// reloading a file this process wrote itself.
+        /// </summary>
+        bool bOwnRefresh = false;
+
+        /// <summary>
+        /// Starts two background threads, so neither keeps the process alive on exit. Call it once,
+        /// because each call adds another pair of endless loops.
+        /// </summary>
+        public void StartUpdateConfig()
+        {
+            Thread thrdUpdateConfig = new Thread(UpdateConfigThread);
+            thrdUpdateConfig.IsBackground = true;
+            thrdUpdateConfig.Start();
+
+            Thread thrdSaveConfig = new Thread(SaveConfigThread);
+            thrdSaveConfig.IsBackground = true;
+            thrdSaveConfig.Start();
+        }
+
+        /// <summary>
+        /// Set by UI code to request a save. The save thread polls it about once a second, so
+        /// several changes inside that second are written in one save.
+        /// </summary>
+        public bool ChangeFlg;
+
+        /// <summary>
+        /// The order matters here. bOwnRefresh is set before NotifyConfigChanged so the change
+        /// signal that comes back is not taken as an outside edit. The flag is cleared only after
+        /// the save, so a change made during the save may be lost when the flag is reset.
+        /// </summary>
+        private void SaveConfigThread()
+        {
+            while (true)
+            {
+                if (ChangeFlg)
+                {
+                    SaveConfig();
+                    bOwnRefresh = true;
+                    NotifyConfigChanged();
+                    ChangeFlg = false;
+                }
+
+                Thread.Sleep(1000);
+            }
+        }
+
+        /// <summary>
+        /// For each change signal, reloads from disk unless this process caused it. The flag is
+        /// then always reset, so only one signal is skipped per own save.
+        /// </summary>
+        private void UpdateConfigThread()
+        {
+            while (true)
+            {
+                ConfigChanged();
+
+                if (!bOwnRefresh)
+                {
+                    ReloadConfig();
+                }
+
+                bOwnRefresh = false;
+            }
+        }
+
+        /// <summary>
+        /// Writes the current in-memory settings.
+        /// </summary>
+        public Int32 SaveConfig()
+        {
+            return SaveConfig(configData);
+        }
+
+        /// <summary>
+        /// Writes every setting to &lt;startup&gt;\data\data.db. It returns 1 on success and 0 if
+        /// any step throws. The exception is only logged to an attached debugger.
+        /// </summary>
+        public Int32 SaveConfig(ConfigElements elements)
+        {
+            Int32 res = 0;
+            String str1 = string.Empty;
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                XmlDeclaration xmldecl = doc.CreateXmlDeclaration("1.0", "UTF-8", null);
+                doc.AppendChild(xmldecl);
+                XmlElement root = doc.CreateElement("data");
+                doc.AppendChild(root);
+
+                XmlElement child1 = doc.CreateElement("eye");
+                child1.SetAttribute("use", elements.eyeUse.ToString());
+                child1.SetAttribute("sleep", elements.eyeSleep.ToString());
+                child1.SetAttribute("on", elements.eyeOn);
+                root.AppendChild(child1);
+
+                child1 = doc.CreateElement("capture");
+                child1.SetAttribute("interval", elements.captureInterval.ToString());
+                child1.SetAttribute("clear", elements.captureClear.ToString());
+                child1.SetAttribute("on", elements.captureOn);
+                root.AppendChild(child1);
+
+                child1 = doc.CreateElement("web");
+                child1.SetAttribute("sensitivity", elements.Sensitivity.ToString());
+                child1.SetAttribute("on", elements.webOn);
+                if (elements.webKeywords.Count > 0)
+                {
+                    foreach (String item in elements.webKeywords)
+                    {
+                        // Each keyword gets a trailing separator. For example, ["a","b"] becomes
+                        // "a;b;". The reader drops empty entries, so the trailing ';' is harmless.
+                        // A keyword that itself holds ';' comes back as two keywords.
+                        str1 += item + ";";
+                    }
+                }
+                child1.SetAttribute("keywords", str1);
+                root.AppendChild(child1);
+
+                XmlElement child2 = doc.CreateElement("webban");
+                child2.SetAttribute("on", elements.webbanOn.ToString());
+                child2.SetAttribute("blackorwhite", elements.blackOrwhite.ToString());
+                root.AppendChild(child2);
+                // The black and white child elements are written only when their lists are
+                // non-empty. The reader treats an absent element as an empty list.
+                if (elements.webBlack.Count > 0)
+                {
+                    XmlElement e1 = doc.CreateElement("black");
+                    child2.AppendChild(e1);
+                    foreach (String item in elements.webBlack)
+                    {
+                        child1 = doc.CreateElement("item");
+                        child1.SetAttribute("keywords", item);
+                        e1.AppendChild(child1);
+                    }
+                }
+                if (elements.webWhite.Count > 0)
+                {
+                    XmlElement e1 = doc.CreateElement("white");
+                    child2.AppendChild(e1);
+                    foreach (String item in elements.webWhite)
+                    {
+                        child1 = doc.CreateElement("item");
+                        child1.SetAttribute("keywords", item);
+                        e1.AppendChild(child1);
+                    }
+                }
+
+                child1 = doc.CreateElement("chat");
+                child1.SetAttribute("on", elements.chatOn);
+                child1.SetAttribute("time", elements.chatTime.ToString());
+                root.AppendChild(child1);
+
+                child1 = doc.CreateElement("net");
+                child1.SetAttribute("on", elements.netOn);
+                child1.SetAttribute("time1", elements.netTime1.ToString());
+                child1.SetAttribute("time2", elements.netTime2.ToString());
+                root.AppendChild(child1);
+
+                XmlElement child3 = doc.CreateElement("game");
+                child3.SetAttribute("on", elements.gameOn);
+                child3.SetAttribute("time1", elements.gameTime1.ToString());
+                child3.SetAttribute("time2", elements.gameTime2.ToString());
+                root.AppendChild(child3);
+                // Game items go straight under the game element. The reader takes every child of
+                // game as an item.
+                if (elements.gameList.Count > 0)
+                {
+                    foreach (String item in elements.gameList)
+                    {
+                        child1 = doc.CreateElement("item");
+                        child1.SetAttribute("image", item);
+                        child3.AppendChild(child1);
+                    }
+                }
+
+                XmlElement child4 = doc.CreateElement("config");
+                child4.SetAttribute("parentmode", elements.ParentMode.ToString());
+                child4.SetAttribute("tray", elements.Tray.ToString());
+                child4.SetAttribute("notice", elements.SetNotice.ToString());
+                root.AppendChild(child4);
+
+                // Only the path (Description) of each entry is kept. Text and Image are not saved.
+                if (elements.fileList.Count > 0)
+                {
+                    XmlElement ref1 = doc.CreateElement("xdir");
+                    root.AppendChild(ref1);
+                    foreach (ExplorerFile item in elements.fileList)
+                    {
+                        child1 = doc.CreateElement("item");
+                        child1.SetAttribute("path", item.Description);
+                        ref1.AppendChild(child1);
+                    }
+                }
+
+                String str = string.Format("{0}\\data\\data.db", Application.StartupPath);
+                String str2 = Path.GetDirectoryName(str);
+                // Creates the data folder on first save, so saving works even before the file
+                // exists.
+                if (!Directory.Exists(str2))
+                {
+                    Directory.CreateDirectory(str2);
+                }
+
+                // The lock is held only for the disk write, not while the document is built.
+                IntPtr pLock = ConfigLock();
+                doc.Save(str);
+                ConfigUnlock(pLock);
+                res = 1;
+            }
+            catch (Exception exception)
+            {
+                Debugger.Log(0, null, exception.Message);
+                Debugger.Log(0, null, "SaveConfig crashed");
+            }
+            return res;
+        }
+    }
+}
