@@ -6,6 +6,7 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using System.Runtime;
 using System.Diagnostics;
+using UICore;
 
 namespace LanveRel.Models
 {
