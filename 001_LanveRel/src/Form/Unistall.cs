@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
 
-using LanveRel.Core;
 using LanveRel.Controls;
 namespace LanveRel.Form
 {

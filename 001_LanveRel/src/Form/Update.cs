@@ -7,7 +7,6 @@ using System.Xml;
 using System.IO;
 using System.Net;
 using DevExpress.XtraEditors;
-using LanveRel.Core;
 using System.Threading;
 using System.Diagnostics;
 

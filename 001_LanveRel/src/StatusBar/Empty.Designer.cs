@@ -25,7 +25,7 @@ namespace LanveRel.StatusBar
         /// </summary>
         private void InitializeComponent()
         {
-            this.ad1 = new LanveRel.Controls.AD();
+            this.ad1 = new LanveRel.StatusBar.AD();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.SuspendLayout();
             // 
@@ -63,7 +63,7 @@ namespace LanveRel.StatusBar
         #endregion
 
         private System.Windows.Forms.Splitter splitter1;
-        private LanveRel.Controls.AD ad1;
+        private LanveRel.StatusBar.AD ad1;
 
 
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LanveRel.Language;
 
 namespace LanveRel.StatusBar
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using LanveRel.Language;
 using LanveRel.StatusBar;
-using LanveRel.WebFilter;
 
 namespace LanveRel.StatusBar
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Calendar;
 using System.Collections.Generic;
 using System.Diagnostics;
-using ImageAndVideoCapture;
 
 
 namespace LanveRel.Views

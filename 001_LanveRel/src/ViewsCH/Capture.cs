@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using LanveRel.defines;
 namespace LanveRel.ViewsCH
 {
     public partial class Capture : BaseModule
