@@ -116,7 +116,7 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus
         {
             get => allowFocus;
-            set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); }
+            set { allowFocus = value; TabStop = value; }
         }
     }
 
@@ -513,11 +513,13 @@ namespace DevExpress.XtraEditors
         protected override void OnResize(EventArgs e) { base.OnResize(e); Build(); }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { Appearance = new AppearanceObject().Follow(this); }
         public AppearanceObject Appearance { get; }
         public new object SelectedValue => SelectedItem;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>A track bar whose Value stays within Properties.Minimum..Maximum.</summary>

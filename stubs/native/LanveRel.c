@@ -3,6 +3,7 @@
  * ConfigLock/ConfigUnlock: one exclusive lock shared by every process (flock on a file in /tmp).
  * NotifyConfigChanged/ConfigChanged: a change counter in a shared file; each process sees every
  * change once. The licence queries always answer "not activated" and "no trial days left". */
+#include <dlfcn.h>
 #include <fcntl.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -58,9 +59,14 @@ void NotifyConfigChanged(void)
 
 void ConfigChanged(void)
 {
+    /* Mono waits at exit for a thread in native code, so the wait ends when the runtime does. */
+    int (*shutting_down)(void) = (int (*)(void))dlsym(RTLD_DEFAULT, "mono_runtime_is_shutting_down");
     long now;
-    while ((now = change_count(0)) == seen)
+    while ((now = change_count(0)) == seen) {
+        if (shutting_down && shutting_down())
+            return;
         usleep(100000);
+    }
     seen = seen + 1 < now ? seen + 1 : now;
 }
 

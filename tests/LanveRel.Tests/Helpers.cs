@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -48,6 +49,43 @@ namespace LanveRel.Tests
             Assert(WaitFor(() => !ConfigData.GetInstance().ChangeFlg), "the change was not saved");
             ConfigData.GetInstance().ReloadConfig();
             return ConfigData.GetInstance().configData;
+        }
+
+        /// <summary>Deletes data.db and loads the defaults.</summary>
+        public static ConfigData Fresh()
+        {
+            File.Delete(DataDb);
+            ConfigData.GetInstance().ReloadConfig();
+            return ConfigData.GetInstance();
+        }
+
+        /// <summary>A private field of a form or page: the controls its designer made.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Presses the button of the next message box, as a user does.</summary>
+        public static void Answer(string button)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in Application.OpenForms)
+                    foreach (Control control in form.Controls)
+                        if (form.GetType().Name.Contains("MessageBox") && control is Button && control.Text == button)
+                        {
+                            timer.Stop();
+                            ((Button)control).PerformClick();
+                            return;
+                        }
+            };
+            timer.Start();
         }
 
         static void Assert(bool ok, string what)
