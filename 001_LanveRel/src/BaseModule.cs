@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace LanveRel
@@ -21,6 +22,18 @@ namespace LanveRel
         /// </summary>
         public virtual void Panel(PanelControl panel)
         {
+        }
+
+        /// <summary>
+        /// Pages refresh when they are invalidated as a whole, as CHController does. Mono also
+        /// invalidates the part of a page where one of its controls was hidden: that is no refresh.
+        /// </summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            if (e.InvalidRect == this.ClientRectangle)
+            {
+                base.OnInvalidated(e);
+            }
         }
     }
 }

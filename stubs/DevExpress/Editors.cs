@@ -449,10 +449,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Radio buttons for Properties.Items; SelectedIndex and EditValue follow the choice.</summary>
+    /// <summary>Radio buttons for Properties.Items; the chosen item's Value is EditValue, its index SelectedIndex.</summary>
     public class RadioGroup : Panel
     {
-        int selectedIndex = -1;
+        object editValue;
 
         public RadioGroup()
         {
@@ -466,24 +466,26 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get => selectedIndex;
-            set
+            get
             {
-                if (value == selectedIndex) return;
-                selectedIndex = value;
-                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                for (int i = 0; i < Properties.Items.Count; i++)
+                    if (Equals(Properties.Items[i].Value, editValue)) return i;
+                return -1;
             }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
 
         public object EditValue
         {
-            get => selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : null;
+            get => editValue;
             set
             {
-                for (int i = 0; i < Properties.Items.Count; i++)
-                    if (Equals(Properties.Items[i].Value, value)) SelectedIndex = i;
+                if (Equals(value, editValue)) return;
+                int before = SelectedIndex;
+                editValue = value;
+                Build();
+                if (SelectedIndex != before) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -503,7 +505,7 @@ namespace DevExpress.XtraEditors
             {
                 var radio = (RadioButton)Controls[i];
                 radio.Text = items[i].Description;
-                radio.Checked = i == selectedIndex;
+                radio.Checked = i == SelectedIndex;
                 radio.Bounds = vertical
                     ? new Rectangle(4, i * Height / items.Count, Width - 8, Height / items.Count)
                     : new Rectangle(4 + i * Width / items.Count, 0, Width / items.Count - 4, Height);

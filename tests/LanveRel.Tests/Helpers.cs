@@ -70,6 +70,34 @@ namespace LanveRel.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>The main window as Program builds it, in the edition of the culture.</summary>
+        public static LanveRel.Form.Main Window(string culture)
+        {
+            Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(culture);
+            Start();
+            var window = new LanveRel.Form.Main();
+            window.Show();
+            return window;
+        }
+
+        /// <summary>Clicks the window's button for the page and returns the page shown.</summary>
+        public static T Show<T>(LanveRel.Form.Main window, string title) where T : Control
+        {
+            foreach (Control control in window.Controls)
+                foreach (Control button in control.Controls)
+                    if (button is Button && button.Text == title)
+                        ((Button)button).PerformClick();
+            foreach (Control page in CHController.GetInstance().Panel.Controls)
+                if (page is T) return (T)page;
+            throw new Exception(title + " shows no " + typeof(T).Name);
+        }
+
+        /// <summary>Calls a control's protected On... method, as a user's click or key does.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
         /// <summary>Presses the button of the next message box, as a user does.</summary>
         public static void Answer(string button)
         {

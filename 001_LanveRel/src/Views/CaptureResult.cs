@@ -152,7 +152,7 @@ namespace LanveRel.Views
                         if (File.Exists(path))
                         {
                             PicInfo pic = new PicInfo();
-                            pic.picDir = String.Format(@"{0}\{1}", thumbnailPath, file);
+                            pic.picDir = String.Format(@"{0}\{1}", thumbnailPath, file.Name);
                             // The first six characters of the name become HH:mm:ss, e.g. "143005"
                             // → "14:30:05". A shorter name throws, and the outer catch drops the
                             // whole day.

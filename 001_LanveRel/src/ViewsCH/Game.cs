@@ -14,8 +14,8 @@ namespace LanveRel.ViewsCH
     {
 
         /// <summary>
-        /// Set in InitShow so the first SelectedIndexChanged handler call returns without writing
-        /// the config or setting ChangeFlg.
+        /// While true, the next SelectedIndexChanged is ignored. This keeps InitShow's own
+        /// selection from writing the config or setting ChangeFlg.
         /// </summary>
         private bool isFirst = false;
 
@@ -70,6 +70,7 @@ namespace LanveRel.ViewsCH
                 teTime2.Time = new DateTime(1, 01, 01, time2 / 60, time2 % 60, 00);
             }
 
+            isFirst = false;
             tsIson.Tag = ConfigData.GetInstance().configData.gameOn;
             // gameOn is stored as the string "1" or "0", not as a bool.
             if (ConfigData.GetInstance().configData.gameOn.Equals("1"))
@@ -238,6 +239,11 @@ namespace LanveRel.ViewsCH
                 }
 
                 ConfigData.GetInstance().configData.gameTime1 = this.teTime1.Time.Hour * 60 + teTime1.Time.Minute;
+                // With one limit for every day (link1.Tag 0), the second time follows the first.
+                if (Convert.ToInt32(link1.Tag) == 0)
+                {
+                    ConfigData.GetInstance().configData.gameTime2 = ConfigData.GetInstance().configData.gameTime1;
+                }
                 ConfigData.GetInstance().ChangeFlg = true;
             }
         }

@@ -58,6 +58,7 @@ namespace LanveRel.ViewsEN
                 teChat.Time = t;
             }
 
+            isFirst = false;
             tsIson.Tag = UICore.ConfigData.GetInstance().configData.chatOn;
             if (UICore.ConfigData.GetInstance().configData.chatOn.Equals("1"))
             {
