@@ -9,6 +9,7 @@ export MONO_IOMAP=all
 if [ "$1" != run ] || [ ! -f bin/LanveRel.exe ]; then
     dotnet build LanveRel.slnx -c Release -nologo -v q
     cc -shared -fPIC -o bin/libLanveRel.so stubs/native/LanveRel.c
+    cc -shared -fPIC -o bin/libshell32.so stubs/native/shell32.c
     mkdir -p bin/tests && cp bin/*.so bin/tests/
 fi
 case "$1" in

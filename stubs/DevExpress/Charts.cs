@@ -166,11 +166,15 @@ namespace DevExpress.XtraCharts
             TextRenderer.DrawText(g, "0", font, new Rectangle(0, Height - Bottom - 8, Left - 4, 14), ForeColor, TextFormatFlags.Right);
             var places = points.Select(p => Place(p, points, max)).ToArray();
             if (places.Length > 1) g.DrawLines(new Pen(Color.SteelBlue, 2), places);
+            int free = 0;
             for (int i = 0; i < points.Length; i++)
             {
                 g.FillEllipse(Brushes.SteelBlue, places[i].X - 3, places[i].Y - 3, 6, 6);
-                TextRenderer.DrawText(g, Format(Diagram.AxisX.Label.TextPattern, points[i]), font,
-                    new Rectangle((int)places[i].X - 40, Height - Bottom + 4, 80, 16), ForeColor, TextFormatFlags.HorizontalCenter);
+                string label = Format(Diagram.AxisX.Label.TextPattern, points[i]);
+                int width = TextRenderer.MeasureText(label, font).Width, left = (int)places[i].X - width / 2;
+                if (left < free) continue;
+                TextRenderer.DrawText(g, label, font, new Point(left, Height - Bottom + 4), ForeColor);
+                free = left + width + 6;
             }
         }
 

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -321,7 +322,9 @@ namespace DevExpress.XtraEditors
             ShowUpDown = true;
             Properties.Changed += (s, e) =>
             {
-                if (!string.IsNullOrEmpty(Properties.Mask.EditMask)) CustomFormat = Properties.Mask.EditMask;
+                string mask = Properties.Mask.EditMask;
+                if (!string.IsNullOrEmpty(mask))
+                    CustomFormat = mask.Length == 1 ? CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(mask[0])[0] : mask;
                 Properties.Appearance.ApplyTo(this);
             };
         }
@@ -533,7 +536,9 @@ namespace DevExpress.XtraEditors
             {
                 SetRange(Properties.Minimum, Properties.Maximum);
                 TickStyle = Properties.TickStyle;
+                Size size = Size;
                 Orientation = Properties.Orientation;
+                Size = size;
             };
         }
 

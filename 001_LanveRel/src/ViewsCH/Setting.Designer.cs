@@ -26,10 +26,14 @@ namespace LanveRel.ViewsCH
             this.sbPsw = new DevExpress.XtraEditors.SimpleButton();
             this.lcPsw = new DevExpress.XtraEditors.LabelControl();
             this.lcSetting = new DevExpress.XtraEditors.LabelControl();
+            this.peUpdate = new DevExpress.XtraEditors.PictureEdit();
+            this.link1 = new LanveRel.Controls.Link();
             ((System.ComponentModel.ISupportInitialize)(this.ceParentMode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.linkRegister.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceTray.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceNoMessage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.peUpdate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.link1.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // ceParentMode
@@ -161,6 +165,31 @@ namespace LanveRel.ViewsCH
             this.lcSetting.TabIndex = 0;
             this.lcSetting.Text = "常规设置";
             // 
+            // peUpdate
+            // 
+            this.peUpdate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.peUpdate.EditValue = LanveRel.Properties.Resources.update_normal;
+            this.peUpdate.Location = new System.Drawing.Point(454, 85);
+            this.peUpdate.Name = "peUpdate";
+            this.peUpdate.Properties.AllowFocused = false;
+            this.peUpdate.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.peUpdate.Properties.ReadOnly = true;
+            this.peUpdate.Size = new System.Drawing.Size(24, 24);
+            this.peUpdate.TabIndex = 43;
+            this.peUpdate.Click += new System.EventHandler(this.peUpdate_Click);
+            this.peUpdate.MouseHover += new System.EventHandler(this.peUpdate_MouseHoverEventHandler);
+            this.peUpdate.MouseLeave += new System.EventHandler(this.peUpdate_MouseLeaveEventHandler);
+            // 
+            // link1
+            // 
+            this.link1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.link1.EditValue = "用户协议";
+            this.link1.Location = new System.Drawing.Point(45, 400);
+            this.link1.Name = "link1";
+            this.link1.Size = new System.Drawing.Size(60, 24);
+            this.link1.TabIndex = 44;
+            this.link1.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.link1_OpenLink);
+            // 
             // Setting
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
@@ -175,6 +204,8 @@ namespace LanveRel.ViewsCH
             this.Controls.Add(this.sbPsw);
             this.Controls.Add(this.lcPsw);
             this.Controls.Add(this.lcSetting);
+            this.Controls.Add(this.peUpdate);
+            this.Controls.Add(this.link1);
             this.Name = "Setting";
             this.Size = new System.Drawing.Size(955, 513);
             this.Load += new System.EventHandler(this.Setting_Load);
@@ -183,6 +214,8 @@ namespace LanveRel.ViewsCH
             ((System.ComponentModel.ISupportInitialize)(this.linkRegister.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceTray.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceNoMessage.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.peUpdate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.link1.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -198,5 +231,7 @@ namespace LanveRel.ViewsCH
         private DevExpress.XtraEditors.LabelControl lcRegisterDes;
         private LanveRel.Controls.Link linkRegister;
         private DevExpress.XtraEditors.CheckEdit ceParentMode;
+        private DevExpress.XtraEditors.PictureEdit peUpdate;
+        private LanveRel.Controls.Link link1;
     }
 }
