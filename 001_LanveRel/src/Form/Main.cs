@@ -19,7 +19,7 @@ namespace LanveRel.Form
         public Main()
         {
             this.Text = "儿童上网小卫士";
-            this.ClientSize = new Size(960, 590);
+            this.ClientSize = new Size(960, 560);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Controls.Add(CHController.GetInstance().Panel);
             this.Controls.Add(this.pcStatus);
