@@ -41,32 +41,27 @@ namespace DevExpress.XtraEditors
             => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
-    /// <summary>A label that sizes itself to its text (AutoSizeMode), with DevExpress appearance.</summary>
+    /// <summary>A label that sizes itself to its text (AutoSizeMode; a wrapping one keeps its width), with DevExpress appearance.</summary>
     public class LabelControl : Label
     {
         LabelAutoSizeMode autoSizeMode;
 
         public LabelControl()
         {
+            Appearance = new AppearanceObject().Follow(this);
+            Appearance.Changed += (s, e) => { ApplyTextOptions(); Fit(); };
             AutoSize = true;
             UseMnemonic = false;
-            Appearance = new AppearanceObject().Follow(this);
-            Appearance.Changed += (s, e) => ApplyTextOptions();
         }
 
         public AppearanceObject Appearance { get; }
         public bool AllowHtmlString { get; set; }
         public SuperToolTip SuperTip { set { value.Attach(this); } }
 
-        public new LabelAutoSizeMode AutoSizeMode
+        public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
-            set
-            {
-                autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
-                FitHeight();
-            }
+            set { autoSizeMode = value; Fit(); }
         }
 
         void ApplyTextOptions()
@@ -76,15 +71,17 @@ namespace DevExpress.XtraEditors
             else if (options.HAlignment == HorzAlignment.Far) TextAlign = ContentAlignment.TopRight;
         }
 
-        void FitHeight()
+        void Fit()
         {
-            if (autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0)
+            bool wraps = Appearance.TextOptions.WordWrap == WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical;
+            AutoSize = autoSizeMode != LabelAutoSizeMode.None && !wraps;
+            if (wraps && autoSizeMode != LabelAutoSizeMode.None && Width > 0)
                 Height = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
         }
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
-        protected override void OnResize(EventArgs e) { base.OnResize(e); FitHeight(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Fit(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Fit(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Fit(); }
     }
 
     public class SimpleButton : Button
