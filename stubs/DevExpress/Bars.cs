@@ -151,8 +151,10 @@ namespace DevExpress.XtraBars.Ribbon
         internal void OnItemDoubleClick(GalleryItem item) => ItemDoubleClick?.Invoke(this, new GalleryItemClickEventArgs(item));
     }
 
+    /// <summary>The designer's client area of a GalleryControl, which draws its items itself.</summary>
     public class GalleryControlClient : Control
     {
+        public GalleryControlClient() { Visible = false; }
         public GalleryControl GalleryControl { get; set; }
     }
 
