@@ -15,7 +15,7 @@ namespace LanveRel.Tests
         [DllImport("LanveRel.dll")]
         public static extern void NotifyConfigChanged();
 
-        public static string DataDb => Path.Combine(Application.StartupPath, "data", "data.db");
+        public static string DataDb => Path.Combine(Directory.CreateDirectory(Path.Combine(Application.StartupPath, "data")).FullName, "data.db");
 
         static bool started;
 
