@@ -125,19 +125,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get; } = new RepositoryItem();
         public object MenuManager { get; set; }
 
-        public object EditValue
-        {
-            get => Text;
-            set => Text = value?.ToString() ?? "";
-        }
-
-        public event EventHandler EditValueChanged
-        {
-            add => TextChanged += value;
-            remove => TextChanged -= value;
-        }
-
-        protected virtual void OnPropertiesChanged()
+        void OnPropertiesChanged()
         {
             ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
             Properties.Appearance.ApplyTo(this);
@@ -197,7 +185,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItem Properties { get; } = new RepositoryItem();
         public SuperToolTip SuperTip { set { value.Attach(this); } }
-        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
@@ -206,7 +193,6 @@ namespace DevExpress.XtraEditors
             {
                 var bytes = value as byte[];
                 Image = bytes != null ? Image.FromStream(new MemoryStream(bytes)) : value as Image;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
     }
@@ -248,12 +234,6 @@ namespace DevExpress.XtraEditors
         {
             get => Checked;
             set => Checked = value;
-        }
-
-        public object EditValue
-        {
-            get => IsOn;
-            set => IsOn = Convert.ToBoolean(value);
         }
 
         void ShowState()
@@ -462,7 +442,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItem Properties { get; } = new RepositoryItem();
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
 
         public int SelectedIndex
         {
@@ -485,7 +464,6 @@ namespace DevExpress.XtraEditors
                 editValue = value;
                 Build();
                 if (SelectedIndex != before) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

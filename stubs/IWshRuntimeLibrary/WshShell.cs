@@ -9,7 +9,6 @@ namespace IWshRuntimeLibrary
 {
     public interface IWshShortcut
     {
-        string FullName { get; }
         string TargetPath { get; }
     }
 
@@ -23,11 +22,9 @@ namespace IWshRuntimeLibrary
 
             public Shortcut(string path)
             {
-                FullName = path;
                 if (File.Exists(path)) TargetPath = ReadTarget(File.ReadAllBytes(path));
             }
 
-            public string FullName { get; }
             public string TargetPath { get; } = "";
 
             static string ReadTarget(byte[] link)
