@@ -82,6 +82,14 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Fit(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Fit(); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); Fit(); }
+
+        // Mono's Label drops a line taller than its box; DevExpress draws it clipped to the box.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Height >= Font.Height) { base.OnPaint(e); return; }
+            var format = new StringFormat { Alignment = TextAlign == ContentAlignment.TopCenter ? StringAlignment.Center : TextAlign == ContentAlignment.TopRight ? StringAlignment.Far : StringAlignment.Near };
+            using (var brush = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+        }
     }
 
     public class SimpleButton : Button
@@ -499,6 +507,14 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
         public new object SelectedValue => SelectedItem;
         public void BeginInit() { }
+
+        // Mono's ListBox raises MouseClick for the left button only; DevExpress raises it for every button.
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Left) OnMouseClick(e);
+        }
+
         public void EndInit() { }
     }
 
@@ -507,6 +523,7 @@ namespace DevExpress.XtraEditors
     {
         public TrackBarControl()
         {
+            AutoSize = false;
             Properties.Changed += (s, e) =>
             {
                 SetRange(Properties.Minimum, Properties.Maximum);
