@@ -75,6 +75,11 @@ namespace LanveRel.Tests
             App.Field<SimpleButton>(page, "sbDelete").PerformClick();
             Assert.Equal(new[] { "worse.com" }, App.Saved().webBlack);
 
+            App.Field<ToggleSwitch>(page, "tsIson").IsOn = false;
+            Assert.Equal(0, App.Saved().webbanOn);
+            page = App.Show<ViewsCH.WebBan>(App.Window("zh-CN"), "网站管理");
+            App.Field<ToggleSwitch>(page, "tsIson").IsOn = true;
+            Assert.Equal("worse.com", Assert.Single(App.Field<ListBoxControl>(page, "lbcBlack").Items));
             App.Field<RadioGroup>(page, "rgBlackWhite").SelectedIndex = 1;
             Assert.Equal(2, App.Saved().webbanOn);
         }
@@ -140,6 +145,9 @@ namespace LanveRel.Tests
             App.Field<TimeEdit>(page, "teTime1").Time = new DateTime(2000, 1, 1, 2, 0, 0);
             ConfigElements saved = App.Saved();
             Assert.Equal((120, 120), (saved.gameTime1, saved.gameTime2));
+            page = App.Show<ViewsCH.Game>(App.Window("zh-CN"), "游戏");
+            saved = App.Saved();
+            Assert.Equal((120, 120), (saved.gameTime1, saved.gameTime2));
 
             var link = App.Field<Controls.Link>(page, "link1");
             App.Raise(link, "OnClick", EventArgs.Empty);
@@ -181,6 +189,15 @@ namespace LanveRel.Tests
             Assert.True(App.WaitFor(() => group.Items.Count > 0));
             Assert.Equal("14:30:05", Assert.Single(group.Items).Caption);
             Assert.Equal(Path.Combine(day, "143005.png"), Path.GetFullPath((string)group.Items[0].Tag));
+
+            var date = App.Field<DateEdit>(page, "deDate");
+            foreach (DateTime pick in new[] { DateTime.Now.AddDays(-1), DateTime.Now })
+            {
+                App.Raise(date, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                date.DateTime = pick;
+            }
+            Assert.Equal("14:30:05", Assert.Single(group.Items).Caption);
+            Assert.NotNull(group.Items[0].Image);
             Directory.Delete(Path.Combine(Application.StartupPath, "data", "Capture"), true);
         }
 

@@ -161,6 +161,7 @@ namespace LanveRel.StatusBar
                         sCloudInfect = rkCloud.GetValue("CloudIntercept").ToString();
                     }
                 }
+                rkCloud.Close();
 
                 // A missing or empty value counts as "0".
                 if (string.IsNullOrEmpty(sCloud))

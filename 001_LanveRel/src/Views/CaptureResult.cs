@@ -100,6 +100,7 @@ namespace LanveRel.Views
                 FileStream imgfile = new FileStream(pic.picDir, FileMode.Open);
                 byte[] imgbytes = new byte[imgfile.Length];
                 imgfile.Read(imgbytes, 0, imgbytes.Length);
+                imgfile.Close();
                 MemoryStream imgBuffer = new MemoryStream(imgbytes);
                 // The image is decoded from an in-memory copy of the file's bytes.
                 Image img = Image.FromStream(imgBuffer);
@@ -116,7 +117,7 @@ namespace LanveRel.Views
                     {
                         case 5: break;
                         case 6:
-                            imgBuffer.Dispose();//Resolve the problem: the process cannot access the file because it is being used by another process.
+                            imgBuffer.Dispose();
                             break;
                         default: break;
                     }

@@ -46,6 +46,7 @@ namespace LanveRel.ViewsCH
                         str_dbver = thisSoftKey.GetValue("fdbver").ToString();
                     }
                 }
+                thisSoftKey.Close();
             }
             // This overwrites the designer placeholder text, so the label never shows the
             // design-time value.

@@ -250,7 +250,9 @@ namespace LanveRel.ViewsCH
 
         private void teTime2_EditValueChanged(object sender, EventArgs e)
         {
-            if (rgGame.SelectedIndex == 0)
+            // The weekend editor counts only with separate limits (link1.Tag 1); with one limit
+            // it holds a hidden placeholder.
+            if (rgGame.SelectedIndex == 0 || Convert.ToInt32(link1.Tag) == 0)
             {
                 return;
             }

@@ -120,7 +120,9 @@ namespace LanveRel.ViewsCH
                             interceptTimes = Convert.ToInt32(todayData.GetValue("InterceptTimes"));
                         }
                     }
+                    todayData.Close();
                 }
+                data.Close();
             }
             
             lcDay.Text = dayCount.ToString();

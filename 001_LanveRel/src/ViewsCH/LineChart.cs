@@ -78,6 +78,7 @@ namespace LanveRel.ViewsCH
                                         isAdd = false;
                                     }
                                 }
+                                subKey.Close();
                             }
                         }
                         if (isAdd)
@@ -85,6 +86,7 @@ namespace LanveRel.ViewsCH
                             this.Series.Points.Add(new SeriesPoint(time, new double[] { 0 }));
                         }
                     }
+                    keyRoot.Close();
                 }
                 this.Series.Points.EndUpdate();
             }

@@ -29,8 +29,8 @@ namespace LanveRel.ViewsCH
         }
 
         /// <summary>
-        /// Rebuilds the panel from the shared settings. When blocking is off it returns early, so
-        /// the lists stay empty and the mode selector is not set.
+        /// Rebuilds the panel from the shared settings. When blocking is off it returns early,
+        /// after filling the lists, so the mode selector is not set.
         /// </summary>
         private void InitShow()
         {
@@ -40,6 +40,14 @@ namespace LanveRel.ViewsCH
             // The toggle's Tag carries the mode value that tsIson_Toggled writes back to the
             // settings.
             this.tsIson.Tag = num;
+            foreach (string current in UICore.ConfigData.GetInstance().configData.webBlack)
+            {
+                this.lbcBlack.Items.Add(current);
+            }
+            foreach (string current2 in UICore.ConfigData.GetInstance().configData.webWhite)
+            {
+                this.lbcWhite.Items.Add(current2);
+            }
             if (num == 0)
             {
                 this.tsIson.IsOn = false;
@@ -50,14 +58,6 @@ namespace LanveRel.ViewsCH
             this.tsIson.IsOn = true;
             this.tsIson.Properties.Appearance.ForeColor = System.Drawing.Color.Green;
             this.showView(true);
-            foreach (string current in UICore.ConfigData.GetInstance().configData.webBlack)
-            {
-                this.lbcBlack.Items.Add(current);
-            }
-            foreach (string current2 in UICore.ConfigData.GetInstance().configData.webWhite)
-            {
-                this.lbcWhite.Items.Add(current2);
-            }
             // Setting SelectedIndex here raises SelectedIndexChanged. That handler makes no change
             // because index + 1 already equals webbanOn.
             if (num == 1)

@@ -40,6 +40,7 @@ namespace LanveRel.ViewsEN
                         str_fdbver = myKey.GetValue("fdbver").ToString();
                     }
                 }
+                myKey.Close();
             }
             lcDataNumber.Text = str_fdbver;
             #endregion
