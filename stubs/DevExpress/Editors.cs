@@ -87,8 +87,9 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             if (Height >= Font.Height) { base.OnPaint(e); return; }
-            var format = new StringFormat { Alignment = TextAlign == ContentAlignment.TopCenter ? StringAlignment.Center : TextAlign == ContentAlignment.TopRight ? StringAlignment.Far : StringAlignment.Near };
-            using (var brush = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            using (var format = new StringFormat { Alignment = TextAlign == ContentAlignment.TopCenter ? StringAlignment.Center : TextAlign == ContentAlignment.TopRight ? StringAlignment.Far : StringAlignment.Near })
+            using (var brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
         }
     }
 
@@ -507,6 +508,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
         public new object SelectedValue => SelectedItem;
         public void BeginInit() { }
+        public void EndInit() { }
 
         // Mono's ListBox raises MouseClick for the left button only; DevExpress raises it for every button.
         protected override void OnMouseUp(MouseEventArgs e)
@@ -514,8 +516,6 @@ namespace DevExpress.XtraEditors
             base.OnMouseUp(e);
             if (e.Button != MouseButtons.Left) OnMouseClick(e);
         }
-
-        public void EndInit() { }
     }
 
     /// <summary>A track bar whose Value stays within Properties.Minimum..Maximum.</summary>
