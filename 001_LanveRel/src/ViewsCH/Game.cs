@@ -206,7 +206,7 @@ namespace LanveRel.ViewsCH
                 link1.Tag = 0;
                 pcRest.Visible = false;
 
-                rgGame.Properties.Items[1].Description = "每天允许上网时间（时:分）";
+                rgGame.Properties.Items[1].Description = "每天允许玩游戏时间（时:分）";
 
                 //时间复制
                 ConfigData.GetInstance().configData.gameTime1 = this.teTime1.Time.Hour * 60 + teTime1.Time.Minute;

@@ -88,8 +88,8 @@ namespace LanveRel.ViewsEN
             this.tsIson.Properties.AllowFocused = false;
             this.tsIson.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsIson.Properties.Appearance.Options.UseFont = true;
-            this.tsIson.Properties.OffText = "开启";
-            this.tsIson.Properties.OnText = "关闭";
+            this.tsIson.Properties.OffText = "关闭";
+            this.tsIson.Properties.OnText = "开启";
             this.tsIson.Size = new System.Drawing.Size(216, 26);
             this.tsIson.TabIndex = 24;
             this.tsIson.Toggled += new System.EventHandler(this.tsIson_Toggled);
