@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using System.Xml;
 using UICore;
 using Xunit;
 
@@ -60,6 +62,14 @@ namespace LanveRel.Tests
             Assert.Equal((45m, 15m, "0", 2, "0"), (r.eyeUse, r.eyeSleep, r.eyeOn, r.Sensitivity, r.webOn));
             Assert.Empty(r.webKeywords);
             Assert.Equal((2m, 10m, 60), (r.captureInterval, r.captureClear, r.chatTime));
+
+            // A malformed file throws and leaves the lock free for the next load.
+            File.WriteAllText(App.DataDb, "<data><eye");
+            Assert.ThrowsAny<XmlException>(() => data.ReloadConfig());
+            File.WriteAllText(App.DataDb, "<data/>");
+            var reload = new Thread(data.ReloadConfig) { IsBackground = true };
+            reload.Start();
+            Assert.True(reload.Join(3000));
         }
 
         [Fact]
@@ -82,6 +92,33 @@ namespace LanveRel.Tests
             File.WriteAllText(App.DataDb, File.ReadAllText(App.DataDb).Replace("time=\"77\"", "time=\"33\""));
             App.NotifyConfigChanged();
             Assert.True(App.WaitFor(() => data.configData.chatTime == 33));
+        }
+
+        [Fact]
+        public void AChangeDuringASaveAndAFailedSaveAreWrittenLater()
+        {
+            ConfigData data = App.Start();
+            File.Delete(App.DataDb);
+            data.ReloadConfig();
+
+            // The save waits for the lock while the next change is made.
+            IntPtr held = App.ConfigLock();
+            data.configData.chatTime = 11;
+            data.ChangeFlg = true;
+            Thread.Sleep(1500);
+            data.configData.chatTime = 22;
+            data.ChangeFlg = true;
+            App.ConfigUnlock(held);
+            Assert.True(App.WaitFor(() => File.Exists(App.DataDb) && File.ReadAllText(App.DataDb).Contains("time=\"22\"")));
+
+            // A save that cannot write the file frees the lock and is tried again.
+            File.Delete(App.DataDb);
+            Directory.CreateDirectory(App.DataDb);
+            data.configData.chatTime = 44;
+            data.ChangeFlg = true;
+            Thread.Sleep(1500);
+            Directory.Delete(App.DataDb);
+            Assert.True(App.WaitFor(() => File.Exists(App.DataDb) && File.ReadAllText(App.DataDb).Contains("time=\"44\"")));
         }
     }
 }

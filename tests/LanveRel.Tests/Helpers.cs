@@ -15,6 +15,12 @@ namespace LanveRel.Tests
         [DllImport("LanveRel.dll")]
         public static extern void NotifyConfigChanged();
 
+        [DllImport("LanveRel.dll")]
+        public static extern IntPtr ConfigLock();
+
+        [DllImport("LanveRel.dll")]
+        public static extern void ConfigUnlock(IntPtr hLock);
+
         public static string DataDb => Path.Combine(Directory.CreateDirectory(Path.Combine(Application.StartupPath, "data")).FullName, "data.db");
 
         static bool started;
@@ -47,6 +53,7 @@ namespace LanveRel.Tests
         public static ConfigElements Saved()
         {
             Assert(WaitFor(() => !ConfigData.GetInstance().ChangeFlg), "the change was not saved");
+            Thread.Sleep(300); // the flag is cleared just before the save writes the file
             ConfigData.GetInstance().ReloadConfig();
             return ConfigData.GetInstance().configData;
         }

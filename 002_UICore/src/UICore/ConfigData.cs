@@ -115,8 +115,9 @@ namespace UICore
 
         /// <summary>
         /// The order matters here. bOwnRefresh is set before NotifyConfigChanged so the change
-        /// signal that comes back is not taken as an outside edit. The flag is cleared only after
-        /// the save, so a change made during the save may be lost when the flag is reset.
+        /// signal that comes back is not taken as an outside edit. The flag is cleared before the
+        /// save, so a change made during the save is written by the next one; a failed save sets
+        /// it again and notifies no one.
         /// </summary>
         private void SaveConfigThread()
         {
@@ -124,10 +125,16 @@ namespace UICore
             {
                 if (ChangeFlg)
                 {
-                    SaveConfig();
-                    bOwnRefresh = true;
-                    NotifyConfigChanged();
                     ChangeFlg = false;
+                    if (SaveConfig() == 1)
+                    {
+                        bOwnRefresh = true;
+                        NotifyConfigChanged();
+                    }
+                    else
+                    {
+                        ChangeFlg = true;
+                    }
                 }
 
                 Thread.Sleep(1000);
@@ -292,8 +299,14 @@ namespace UICore
 
                 // The lock is held only for the disk write, not while the document is built.
                 IntPtr pLock = ConfigLock();
-                doc.Save(str);
-                ConfigUnlock(pLock);
+                try
+                {
+                    doc.Save(str);
+                }
+                finally
+                {
+                    ConfigUnlock(pLock);
+                }
                 res = 1;
             }
             catch (Exception exception)

@@ -42,8 +42,14 @@ namespace UICore
                 // Clearing the resolver stops the loader from fetching external DTDs or entities.
                 doc.XmlResolver = null;
                 IntPtr pLock = ConfigLock();
-                doc.Load(str);
-                ConfigUnlock(pLock);
+                try
+                {
+                    doc.Load(str);
+                }
+                finally
+                {
+                    ConfigUnlock(pLock);
+                }
                 if (doc != null)
                 {
                     XmlNode node1 = doc.SelectSingleNode("//data/eye");

@@ -96,14 +96,18 @@ namespace LanveRel.Models
 				if (ChangeFlg)
 				{
 					Debugger.Log(0, null, "LanveRel!----config save----");
-					SaveConfig();
-					// Set before notifying so the update thread knows the next change report came
-					// from this process and skips reloading a file it just wrote.
-					bOwnRefresh = true;
-					NotifyConfigChanged();
-					// Cleared only after saving and notifying. Several changes made within one
-					// second are written in a single save.
+					// Cleared before saving, so a change made during the save is written by the
+					// next one. Several changes made within one second are written in a single save.
 					ChangeFlg = false;
+					if (SaveConfig() == 1) {
+						// Set before notifying so the update thread knows the next change report came
+						// from this process and skips reloading a file it just wrote.
+						bOwnRefresh = true;
+						NotifyConfigChanged();
+					} else {
+						// A failed save is tried again a second later.
+						ChangeFlg = true;
+					}
 				}
 				Thread.Sleep(1000);
 			}
@@ -256,8 +260,11 @@ namespace LanveRel.Models
 				// The file is written only while the shared lock is held, so other processes never
 				// read it half-written.
 				IntPtr hLock = ConfigLock();
-				doc.Save(configFilePath);
-				ConfigUnlock(hLock);
+				try {
+					doc.Save(configFilePath);
+				} finally {
+					ConfigUnlock(hLock);
+				}
 				num = 1;
 			} catch (Exception ex) {
 				Debugger.Log(0, null, ex.Message);
