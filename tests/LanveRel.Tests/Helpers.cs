@@ -105,6 +105,9 @@ namespace LanveRel.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
+        /// <summary>The caption of the last message box that Answer pressed a button of.</summary>
+        public static string Answered;
+
         /// <summary>Presses the button of the next message box, as a user does.</summary>
         public static void Answer(string button)
         {
@@ -116,6 +119,7 @@ namespace LanveRel.Tests
                         if (form.GetType().Name.Contains("MessageBox") && control is Button && control.Text == button)
                         {
                             timer.Stop();
+                            Answered = form.Text;
                             ((Button)control).PerformClick();
                             return;
                         }

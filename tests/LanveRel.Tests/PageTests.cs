@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -77,11 +78,17 @@ namespace LanveRel.Tests
 
             App.Field<ToggleSwitch>(page, "tsIson").IsOn = false;
             Assert.Equal(0, App.Saved().webbanOn);
-            page = App.Show<ViewsCH.WebBan>(App.Window("zh-CN"), "网站管理");
+            var window = App.Window("zh-CN");
+            page = App.Show<ViewsCH.WebBan>(window, "网站管理");
             App.Field<ToggleSwitch>(page, "tsIson").IsOn = true;
             Assert.Equal("worse.com", Assert.Single(App.Field<ListBoxControl>(page, "lbcBlack").Items));
             App.Field<RadioGroup>(page, "rgBlackWhite").SelectedIndex = 1;
             Assert.Equal(2, App.Saved().webbanOn);
+
+            // Shown again after the blacklist mode came back from elsewhere, it shows the blacklist.
+            ConfigData.GetInstance().configData.webbanOn = 1;
+            App.Show<ViewsCH.WebBan>(window, "网站管理");
+            Assert.True(App.Field<ListBoxControl>(page, "lbcBlack").Visible);
         }
 
         [Fact]
@@ -160,17 +167,19 @@ namespace LanveRel.Tests
         [Fact]
         public void LockDirAddsADroppedFolderAndDeletesIt()
         {
-            App.Fresh();
+            // A stored folder that no longer exists stays in the list.
+            string gone = Path.Combine(Path.GetTempPath(), "gone");
+            App.Fresh().configData.fileList.Add(new ExplorerFile { Description = gone });
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "secret")).FullName;
             var page = App.Show<ViewsCH.LockDir>(App.Window("zh-CN"), "秘密文件夹");
             var data = new DataObject(DataFormats.FileDrop, new[] { folder });
             App.Raise(page, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link));
-            Assert.Equal(folder, Assert.Single(App.Saved().fileList).Description);
+            Assert.Equal(new[] { gone, folder }, App.Saved().fileList.Select(file => file.Description));
 
-            App.Field<WinExplorerView>(page, "wevLockdir").FocusedRowHandle = 0;
+            App.Field<WinExplorerView>(page, "wevLockdir").FocusedRowHandle = 1;
             App.Answer("OK");
             App.Field<SimpleButton>(page, "sbDelete").PerformClick();
-            Assert.Empty(App.Saved().fileList);
+            Assert.Equal(gone, Assert.Single(App.Saved().fileList).Description);
         }
 
         [Fact]

@@ -78,6 +78,22 @@ namespace LanveRel.Tests
         }
 
         [Fact]
+        public void AFailedDownloadRunsNoSetup()
+        {
+            server.Version = "3.1.2.0";
+            server.Fails = false;
+            File.WriteAllBytes(Path.Combine(Path.GetTempPath(), "kg_setup.exe"), server.Setup);
+            LanveRel.Form.Update form;
+            Assert.Equal("发现新版本了！", Check(out form).Text);
+            server.Fails = true;
+            App.Answered = null;
+            App.Answer("OK");
+            App.Field<SimpleButton>(form, "sbCmd").PerformClick();
+            Assert.True(App.WaitFor(() => form.IsDisposed, 15));
+            Assert.Equal("提示", App.Answered);
+        }
+
+        [Fact]
         public void TheSameVersionIsTheLatest()
         {
             server.Version = "3.1.1.105";

@@ -25,7 +25,9 @@ namespace LanveRel.Controls
             HyperLinkEdit hle = (HyperLinkEdit)sender;
 
             hle.ForeColor = Color.FromArgb(48, 151, 254);
+            Font font = hle.Properties.Appearance.Font;
             hle.Properties.Appearance.Font = new Font("微软雅黑", 9F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));
+            font.Dispose();
         }
 
         private void hle_MouseLeave(object sender, EventArgs e)
@@ -33,7 +35,9 @@ namespace LanveRel.Controls
             HyperLinkEdit hle = (HyperLinkEdit)sender;
 
             hle.ForeColor = Color.FromArgb(0, 102, 204);
+            Font font = hle.Properties.Appearance.Font;
             hle.Properties.Appearance.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            font.Dispose();
         }
 
         protected override void Dispose(bool disposing)

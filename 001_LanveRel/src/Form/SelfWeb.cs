@@ -26,7 +26,7 @@ namespace LanveRel.Form
         {
             InitializeComponent();
             string relativeUrl = url;
-            if (relativeUrl.Contains("http://"))
+            if (relativeUrl.StartsWith("http://"))
             {
                 relativeUrl = relativeUrl.Substring(7);
             }

@@ -117,7 +117,8 @@ namespace LanveRel.Form
                         strbServerVersion.Append(item.PadLeft(4, '0'));
                     }
 
-                    if (Convert.ToInt64(strbServerVersion.ToString()) > Convert.ToInt64(strbCurrentVersion.ToString()))
+                    // Padded to four parts, so 3.1.2 compares as 3.1.2.0.
+                    if (Convert.ToInt64(strbServerVersion.ToString().PadRight(16, '0')) > Convert.ToInt64(strbCurrentVersion.ToString().PadRight(16, '0')))
                     {
                         updateVersion.note = "发现新版本了！";
 
@@ -184,12 +185,12 @@ namespace LanveRel.Form
                     using (streamLocal = new FileStream(setupFile, FileMode.Create, FileAccess.Write, FileShare.None))
                     {
                         int bytesSize = 0;
-                        byte[] downBuffer = new byte[allByte];
+                        byte[] downBuffer = new byte[4096];
                         while ((bytesSize = streamRemote.Read(downBuffer, 0, downBuffer.Length)) > 0)
                         {
                             streamLocal.Write(downBuffer, 0, bytesSize);
                             curByte += bytesSize;
-                            int progressPercentage = (int)((double)curByte / (double)downBuffer.Length * 100f);
+                            int progressPercentage = allByte > 0 ? (int)((double)curByte / (double)allByte * 100f) : 0;
                             this.bgwInstall.ReportProgress(progressPercentage);
                         }
                         streamLocal.Close();
@@ -210,6 +211,11 @@ namespace LanveRel.Form
             this.bFoundUpdate = false;
             try
             {
+                // A download that failed or was cancelled (its streams closed) is not run.
+                if (e.Error != null)
+                {
+                    throw e.Error;
+                }
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
                 process.StartInfo.FileName = this.setupFile;
                 process.Start();

@@ -30,7 +30,8 @@ namespace LanveRel.StatusBar
             {
                 // Shows an ad at once instead of waiting for the first 30-second tick.
                 ShowAd(null, null);
-                Timer timer = new System.Windows.Forms.Timer();
+                this.components = new System.ComponentModel.Container();
+                Timer timer = new System.Windows.Forms.Timer(this.components);
                 timer.Interval = 30000;
                 timer.Tick += new EventHandler(ShowAd);
                 timer.Start();

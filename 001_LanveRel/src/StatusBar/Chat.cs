@@ -16,6 +16,7 @@ namespace LanveRel.StatusBar
 			// Modal: the status bar waits until chat monitoring closes.
 			var frm = new ChatMon();
 			frm.ShowDialog();
+			frm.Dispose();
         }
     }
 }

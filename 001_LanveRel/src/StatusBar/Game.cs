@@ -34,6 +34,7 @@ namespace LanveRel.StatusBar
             // ShowDialog blocks until the editor closes, so the count read below includes any
             // edits.
             frm.ShowDialog();
+            frm.Dispose();
 
             this.hleGame.Text = string.Format("游戏列表({0})", UICore.ConfigData.GetInstance().configData.gameList.Count);
         }

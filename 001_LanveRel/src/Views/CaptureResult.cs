@@ -82,8 +82,10 @@ namespace LanveRel.Views
         /// </summary>
         private void PicShow(List<PicInfo> fileInfo)
         {
-            // Items from the previously shown day are removed first. The caption carries the new
-            // count, which is 0 for an empty day.
+            // Items from the previously shown day are removed first, with their images. The caption
+            // carries the new count, which is 0 for an empty day.
+            foreach (GalleryItem item in picgroup.Items)
+                if (item.Image != null) item.Image.Dispose();
             picgroup.Items.Clear();
             picgroup.Caption = String.Format("共有{0}张截屏记录", fileInfo.Count);
             foreach (PicInfo pic in fileInfo)
@@ -95,6 +97,8 @@ namespace LanveRel.Views
         private GalleryItem CreatePhotoGalleryItem(PicInfo pic)
         {
             GalleryItem galleryItem = new GalleryItem();
+            galleryItem.Caption = pic.picCaption;
+            galleryItem.Tag = pic.picLarge;
             try
             {
                 FileStream imgfile = new FileStream(pic.picDir, FileMode.Open);
@@ -102,11 +106,14 @@ namespace LanveRel.Views
                 imgfile.Read(imgbytes, 0, imgbytes.Length);
                 imgfile.Close();
                 MemoryStream imgBuffer = new MemoryStream(imgbytes);
-                // The image is decoded from an in-memory copy of the file's bytes.
-                Image img = Image.FromStream(imgBuffer);
-                galleryItem.Caption = pic.picCaption;
+                // The image is decoded from an in-memory copy of the file's bytes, and copied so
+                // that it does not need the stream once that is disposed.
+                Image img;
+                using (Image decoded = Image.FromStream(imgBuffer))
+                {
+                    img = new Bitmap(decoded);
+                }
                 galleryItem.Image = img;
-                galleryItem.Tag = pic.picLarge;
 
                 OperatingSystem osInfo = Environment.OSVersion;
                 PlatformID id = osInfo.Platform;
@@ -124,8 +131,8 @@ namespace LanveRel.Views
                 }
             }
             catch { }
-            // If the read or decode throws, an item with no caption, image or Tag is still
-            // returned and added.
+            // If the read or decode throws, the item is still returned and added, with its caption
+            // and Tag but no image.
             return galleryItem;
         }
         private void PicThread(Object date)
@@ -134,12 +141,15 @@ namespace LanveRel.Views
             {
                 List<PicInfo> fileInfo = new List<PicInfo>();
                 // The placeholder is shown while scanning. It is hidden only when at least one
-                // capture is found for the day.
-                backImageWhite.Visible = true;
+                // capture is found for the day. Both are done on the UI thread.
+                this.Invoke(new MethodInvoker(() => backImageWhite.Visible = true));
                 DirectoryInfo SystemFolder = new DirectoryInfo(string.Format(@"{0}\data\Capture", Application.StartupPath));
-                // Each call appends every date folder again, so names repeat after several scans.
+                // The names are gathered in a new list that then replaces the one the calendar draws
+                // from, so it never reads a list being filled.
+                List<string> names = new List<string>();
                 foreach (DirectoryInfo dirInfo in SystemFolder.GetDirectories())
-                    filename.Add(dirInfo.Name);
+                    names.Add(dirInfo.Name);
+                filename = names;
                 string thumbnailPath = String.Format(@"{0}\data\Capture\{1}\Thumbnails", Application.StartupPath, date);
                 // With no thumbnail folder, an empty list is passed on, so the gallery is cleared.
                 if (Directory.Exists(thumbnailPath))
@@ -149,21 +159,20 @@ namespace LanveRel.Views
                     {
                         string path = String.Format(@"{0}\data\Capture\{1}\{2}", Application.StartupPath, date, file.Name);
                         // A thumbnail is listed only if a full-size file with the same name exists
-                        // in the date folder.
-                        if (File.Exists(path))
+                        // in the date folder and the name holds a time.
+                        if (File.Exists(path) && file.Name.Length >= 6)
                         {
                             PicInfo pic = new PicInfo();
                             pic.picDir = String.Format(@"{0}\{1}", thumbnailPath, file.Name);
                             // The first six characters of the name become HH:mm:ss, e.g. "143005"
-                            // → "14:30:05". A shorter name throws, and the outer catch drops the
-                            // whole day.
+                            // → "14:30:05".
                             pic.picCaption = String.Format("{0}:{1}:{2}", file.Name.Substring(0, 2), file.Name.Substring(2, 2), file.Name.Substring(4, 2));
                             pic.picLarge = path;
                             fileInfo.Add(pic);
                         }
                     }
                     if (fileInfo.Count > 0)
-                        backImageWhite.Visible = false;
+                        this.Invoke(new MethodInvoker(() => backImageWhite.Visible = false));
                 }
                 // When called from deDate_EditValueChanged this already runs on the UI thread, so
                 // PicShow is called directly.
@@ -210,7 +219,8 @@ namespace LanveRel.Views
                 {
                     RectangleF rect = new RectangleF(e.Bounds.Location, e.Bounds.Size);
                     Color color = Color.FromArgb(168, 219, 255);
-                    e.Graphics.FillRectangle(new SolidBrush(color), rect);
+                    using (SolidBrush brush = new SolidBrush(color))
+                        e.Graphics.FillRectangle(brush, rect);
                 }
             }
         }

@@ -277,6 +277,7 @@ namespace LanveRel.ViewsCH
             // ShowDialog blocks, so the count is re-read after the dialog closes and includes any
             // edits.
             gameList.ShowDialog();
+            gameList.Dispose();
             linkGameList.Text = string.Format("游戏列表({0})", UICore.ConfigData.GetInstance().configData.gameList.Count);
         }
     }

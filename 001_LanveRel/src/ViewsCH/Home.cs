@@ -36,10 +36,9 @@ namespace LanveRel.ViewsCH
         private LanveRel.Controls.Link linkSwitch;
 
         /// <summary>
-        /// Taken once when the control is created, so every tick reads the subkey named for that
-        /// date for as long as the control lives.
+        /// Taken at each tick, so after midnight the counts come from the new day's subkey.
         /// </summary>
-        private readonly string today = DateTime.Now.ToString("yyyy-MM-dd");
+        private string today => DateTime.Now.ToString("yyyy-MM-dd");
 
         public Home()
         {
@@ -51,7 +50,8 @@ namespace LanveRel.ViewsCH
             // The first refresh runs immediately so the labels don't show their designer values
             // for ten seconds. A Windows Forms timer ticks on the UI thread, so OnTick can set the
             // labels directly.
-            var timer = new Timer { Interval = 10000 };
+            components = new Container();
+            var timer = new Timer(components) { Interval = 10000 };
             timer.Tick += OnTick;
             timer.Start();
         }
@@ -158,6 +158,7 @@ namespace LanveRel.ViewsCH
         {
             var weixin = new Weixin();
             weixin.ShowDialog();
+            weixin.Dispose();
         }
 
         private void peWeixin_MouseHoverEventHandler(object sender, EventArgs e)
@@ -189,6 +190,7 @@ namespace LanveRel.ViewsCH
         {
             var report = new Report();
             report.ShowDialog();
+            report.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -98,9 +98,9 @@ namespace LanveRel.ViewsCH
                 }
             }
 
-            // Keeps the last path segment, so "C:\Users\kid\Music" gives "Music". A path ending in
-            // a backslash, such as "D:\", gives an empty name.
-            string[] temp = path.Split('\\');
+            // Keeps the last path segment, so "C:\Users\kid\Music" gives "Music" and "D:\" gives
+            // "D:".
+            string[] temp = path.TrimEnd('\\').Split('\\');
             return temp[ temp.Length - 1 ];
         }
 
@@ -126,8 +126,9 @@ namespace LanveRel.ViewsCH
                     DirectoryInfo dirInfo = new DirectoryInfo(exp.Description);
                     // Hidden folders are left out of the list. Because fileList is later written
                     // back to configData.fileList, a skipped folder also drops from the saved list
-                    // on the next add or delete, while filePath keeps it.
-                    if ((dirInfo.Attributes & FileAttributes.Hidden) == 0)
+                    // on the next add or delete, while filePath keeps it. A folder that no longer
+                    // exists stays listed, so opening it offers its removal.
+                    if (!dirInfo.Exists || (dirInfo.Attributes & FileAttributes.Hidden) == 0)
                     {
                         this.fileList.Add(this.ConvertToExplorerFile(exp.Description));
                     }
@@ -137,9 +138,9 @@ namespace LanveRel.ViewsCH
             }
             catch
             {
-                // Any failure, such as reading the attributes of a path that no longer exists,
-                // stops the rebuild with a partial list. The finally block still restores the
-                // cursor and updates the placeholder and delete button.
+                // Any failure, such as a path the system rejects, stops the rebuild with a partial
+                // list. The finally block still restores the cursor and updates the placeholder and
+                // delete button.
                 return;
             }
             finally
@@ -171,9 +172,8 @@ namespace LanveRel.ViewsCH
             foreach (string name in e.Data.GetData(DataFormats.FileDrop, false) as string[])
             {
                 file = name;
-                // The comparison is case-sensitive, so only a lowercase ".lnk" is resolved to its
-                // target.
-                if (Path.GetExtension(name).Equals(".lnk"))
+                // A shortcut (".lnk" in any case) is resolved to its target.
+                if (Path.GetExtension(name).Equals(".lnk", StringComparison.OrdinalIgnoreCase))
                 {
                     WshShell shell = new WshShell();
                     file = ((IWshShortcut)shell.CreateShortcut(name)).TargetPath;
@@ -365,8 +365,8 @@ namespace LanveRel.ViewsCH
             folderBrowserDialog.Description = "请选择文件夹";
             DialogResult filepath = folderBrowserDialog.ShowDialog();
 
-            // Yes is treated the same as OK.
-            if (filepath == System.Windows.Forms.DialogResult.OK || filepath == System.Windows.Forms.DialogResult.Yes)
+            // Yes is treated the same as OK. A folder already in the list is skipped, as on a drop.
+            if ((filepath == System.Windows.Forms.DialogResult.OK || filepath == System.Windows.Forms.DialogResult.Yes) && !ConfigData.GetInstance().configData.filePath.Contains(folderBrowserDialog.SelectedPath))
             {
                 //add the file to the list
                 this.AddFolder(folderBrowserDialog.SelectedPath);

@@ -138,6 +138,7 @@ namespace LanveRel.ViewsCH
                 proc.StartInfo.FileName = ldrPath;
                 proc.StartInfo.Arguments = "-reset";
                 proc.Start();
+                proc.Dispose();
             }
             catch
             {

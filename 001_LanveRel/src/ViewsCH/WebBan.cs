@@ -63,14 +63,14 @@ namespace LanveRel.ViewsCH
             if (num == 1)
             {
                 this.rgBlackWhite.SelectedIndex = 0;
-                this.lbcWhite.Visible = false;
+                this.blackOrWhite(true);
                 this.lcNote.Text = "禁止访问列表中的网站。";
                 return;
             }
             if (num == 2)
             {
                 this.rgBlackWhite.SelectedIndex = 1;
-                this.lbcBlack.Visible = false;
+                this.blackOrWhite(false);
                 this.lcNote.Text = "只允许访问列表中网站。";
             }
         }

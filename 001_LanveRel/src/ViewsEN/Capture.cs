@@ -116,6 +116,7 @@ namespace LanveRel.ViewsEN
         {
             Screenshorts frm = new Screenshorts();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -125,6 +126,7 @@ namespace LanveRel.ViewsEN
         {
             Screenshorts frm = new Screenshorts();
             frm.ShowDialog();
+            frm.Dispose();
         }
         #endregion
 

@@ -83,10 +83,13 @@ namespace LanveRel.ViewsEN
 
         private void ceTray_CheckedChanged(object sender, EventArgs e)
         {
-            // Unlike the other two switches, this one writes and marks the settings as changed on
-            // every toggle, including the one raised by InitShow.
-            UICore.ConfigData.GetInstance().configData.Tray = Convert.ToInt32(ceTray.EditValue);
-            UICore.ConfigData.GetInstance().ChangeFlg = true;
+            // As with the other two switches, the settings change only when the value differs, so
+            // the toggle raised by InitShow changes nothing; the text follows every toggle.
+            if (Convert.ToInt32(ceTray.EditValue) != UICore.ConfigData.GetInstance().configData.Tray)
+            {
+                UICore.ConfigData.GetInstance().configData.Tray = Convert.ToInt32(ceTray.EditValue);
+                UICore.ConfigData.GetInstance().ChangeFlg = true;
+            }
             if (ceTray.Checked)
             {
                 ceTray.Text = "Hide tray icon (Ctrl + Alt + K open management window)";

@@ -100,6 +100,7 @@ namespace LanveRel.ViewsEN {
         private void linkKeywords_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e) {
             BlockKeywords blk = new BlockKeywords();
             blk.ShowDialog();
+            blk.Dispose();
             // ShowDialog blocks, so the count is read after the editor closes.
             linkKeywords.Text = string.Format("Block Keywords({0})", ConfigData.GetInstance().configData.webKeywords.Count);
         }

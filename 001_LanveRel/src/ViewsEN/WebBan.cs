@@ -34,16 +34,16 @@ namespace LanveRel.ViewsEN {
             foreach (string str in ConfigData.GetInstance().configData.webWhite) {
                 this.lbcWhite.Items.Add(str);
             }
-            // Both lists share one spot. Only the list of the other mode is hidden; with any other
-            // stored value, both stay visible.
+            // Both lists share one spot: the list of the stored mode is shown and the other hidden.
+            // Any other stored value leaves them as they are.
             if (blackorwhite == 0) {
                 this.rgBlackWhite.SelectedIndex = 0;
-                this.lbcWhite.Visible = false;
+                this.blackOrWhite(true);
                 this.lcNote.Text = "禁止访问列表中的网站。";
             }
             else if (blackorwhite == 1) {
                 this.rgBlackWhite.SelectedIndex = 1;
-                this.lbcBlack.Visible = false;
+                this.blackOrWhite(false);
                 this.lcNote.Text = "只允许访问列表中网站。";
             }
         }
