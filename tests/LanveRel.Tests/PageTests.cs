@@ -97,6 +97,7 @@ namespace LanveRel.Tests
             App.Fresh();
             var page = App.Show<ViewsEN.WebBan>(App.Window("en-US"), "Web Ban");
             App.Field<ToggleSwitch>(page, "tsIson").IsOn = true;
+            Assert.Equal("开启", App.Field<ToggleSwitch>(page, "tsIson").Text);
             App.Field<RadioGroup>(page, "rgBlackWhite").SelectedIndex = 1;
             ConfigElements saved = App.Saved();
             Assert.Equal((1, 1), (saved.webbanOn, saved.blackOrwhite));
@@ -140,6 +141,16 @@ namespace LanveRel.Tests
             Assert.Equal(1, App.Saved().chatTime);
             App.Field<RadioGroup>(page, "rgChat").SelectedIndex = 0;
             Assert.Equal(0, App.Saved().chatTime);
+        }
+
+        [Fact]
+        public void EnglishChatStoresTheFirstAllowanceChosen()
+        {
+            App.Fresh().configData.chatTime = 0;
+            var page = App.Show<ViewsEN.Chat>(App.Window("en-US"), "Chat");
+            App.Field<ToggleSwitch>(page, "tsIson").IsOn = true;
+            App.Field<RadioGroup>(page, "rgChat").SelectedIndex = 1;
+            Assert.Equal(60, App.Saved().chatTime);
         }
 
         [Fact]

@@ -38,6 +38,7 @@ namespace LanveRel.Form
             }
             catch
             {
+                XtraMessageBox.Show("找不到linker", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
     }
