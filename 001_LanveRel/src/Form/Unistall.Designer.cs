@@ -69,7 +69,7 @@ namespace LanveRel.Form
             this.sbCancel.Size = new System.Drawing.Size(87, 29);
             this.sbCancel.TabIndex = 3;
             this.sbCancel.Text = "取消";
-            this.sbCancel.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.sbCancel.Click += new System.EventHandler(this.sbCancel_Click);
             // 
             // peLogo
             // 
@@ -98,7 +98,7 @@ namespace LanveRel.Form
             this.linkUnistall.Properties.Appearance.Options.UseForeColor = true;
             this.linkUnistall.Size = new System.Drawing.Size(57, 24);
             this.linkUnistall.TabIndex = 34;
-            this.linkUnistall.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.link1_OpenLink);
+            this.linkUnistall.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.linkUnistall_OpenLink);
             // 
             // Unistall
             // 

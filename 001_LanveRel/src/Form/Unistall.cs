@@ -16,12 +16,12 @@ namespace LanveRel.Form
         }
         private void Init() {
         }       
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void sbCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }       
 
-        private void link1_OpenLink(object sender, OpenLinkEventArgs e)
+        private void linkUnistall_OpenLink(object sender, OpenLinkEventArgs e)
         {
             try
             {

@@ -95,8 +95,8 @@ namespace LanveRel.Form
         /// 解析 xml
         /// </summary>
         /// <param name="doc"></param>
-        /// <param name="flg"></param>
-        private void VersionData(XmlDocument doc, string flg)
+        /// <param name="language"></param>
+        private void VersionData(XmlDocument doc, string language)
         {
             string[] strCurrentVersion = currentVersion.Split('.');
             StringBuilder strbCurrentVersion = new StringBuilder();
@@ -107,7 +107,7 @@ namespace LanveRel.Form
 
             foreach (XmlNode pNode in doc.SelectSingleNode("version").ChildNodes)
             {
-                if (pNode.Attributes["language"].Value.ToString().Equals(flg))
+                if (pNode.Attributes["language"].Value.ToString().Equals(language))
                 {
                     string[] strServerVersion = pNode.Attributes["version"].Value.ToString().Split('.');
 

@@ -136,7 +136,7 @@ namespace LanveRel.StatusBar
         private void OnTick(object sender, EventArgs e)
         {
             string sCloud = string.Empty;
-            string sCloudInfect = string.Empty;
+            string sCloudIntercept = string.Empty;
             RegistryKey rkCloud = Registry.LocalMachine.OpenSubKey("SOFTWARE\\EvleBex\\LanveRel");
 
             // With no key, the panel shows disconnected and a count of 0.
@@ -158,7 +158,7 @@ namespace LanveRel.StatusBar
                     }
                     if (name.Equals("CloudIntercept"))
                     {
-                        sCloudInfect = rkCloud.GetValue("CloudIntercept").ToString();
+                        sCloudIntercept = rkCloud.GetValue("CloudIntercept").ToString();
                     }
                 }
                 rkCloud.Close();
@@ -168,14 +168,14 @@ namespace LanveRel.StatusBar
                 {
                     sCloud = "0";
                 }
-                if (string.IsNullOrEmpty(sCloudInfect))
+                if (string.IsNullOrEmpty(sCloudIntercept))
                 {
-                    sCloudInfect = "0";
+                    sCloudIntercept = "0";
                 }
 
                 // Convert.ToInt32 throws on non-numeric text. N0 adds group separators, e.g.
                 // "12345" becomes "12,345" in an en-US culture.
-                this.lcUnhealthy.Text = string.Format("{0:N0}", Convert.ToInt32(sCloudInfect));
+                this.lcUnhealthy.Text = string.Format("{0:N0}", Convert.ToInt32(sCloudIntercept));
                 this.toolTipItemStat.Text = string.Format("今日全网拦截不健康内容 {0} 次", this.lcUnhealthy.Text);
 
             }

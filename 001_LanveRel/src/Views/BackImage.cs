@@ -10,7 +10,7 @@ namespace LanveRel.Views
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PictureEdit pePic;
-        private BackImage.BackColorSetting Flg;
+        private BackImage.BackColorSetting backColorSetting;
         /// <summary>
         /// These values are cast straight to SelectPicture in SetPicture, so they must stay 0, 1, 2
         /// in the same order as that enum.
@@ -19,11 +19,11 @@ namespace LanveRel.Views
         public const int NOCAPTURE = 1;
         public const int DRAGFOLDER = 2;
 
-        public BackImage(PanelControl panel, BackImage.BackColorSetting flg)
+        public BackImage(PanelControl panel, BackImage.BackColorSetting backColorSetting)
         {
             this.InitializeComponent();
-            this.Flg = flg;
-            if (this.Flg == BackImage.BackColorSetting.TransParent)
+            this.backColorSetting = backColorSetting;
+            if (this.backColorSetting == BackImage.BackColorSetting.TransParent)
                 this.pePic.BackColor = System.Drawing.Color.Transparent;
 
             int PanelHeight = panel.Size.Height;
@@ -39,7 +39,7 @@ namespace LanveRel.Views
             // For example, a 625-wide panel and the 225-wide control give Left = 200. A panel
             // narrower than the control gives a negative Left.
             this.Left = (parentWidth - this.Size.Width) / 2;
-            if (this.Flg == BackImage.BackColorSetting.TransParent)
+            if (this.backColorSetting == BackImage.BackColorSetting.TransParent)
                 this.Top = (parentHeight - this.Size.Height) / 2;
             else
                 this.Top = (parentHeight - this.Size.Height) / 2 + 20;

@@ -20,7 +20,7 @@ namespace LanveRel.Views
         /// </summary>
         delegate void UpdateGridHandler(List<PicInfo> fileInfo);// 绑定界面协议
         private GalleryItemGroup picgroup = new GalleryItemGroup();
-        private List<string> filename = new List<string>();
+        private List<string> folderNames = new List<string>();
         BackImage backImageWhite;
         private bool isFirst;
         private string date;
@@ -72,10 +72,10 @@ namespace LanveRel.Views
 
         private void CaptureResult_Load(object sender, EventArgs e)
         {
-            Thread Thread = new Thread(new ParameterizedThreadStart(PicThread)) { IsBackground = true };
+            Thread thread = new Thread(new ParameterizedThreadStart(PicThread)) { IsBackground = true };
             // Folder names under data\Capture are compared in this yyyyMMdd form, both here and
             // when drawing calendar days.
-            Thread.Start(DateTime.Now.ToString("yyyyMMdd"));
+            thread.Start(DateTime.Now.ToString("yyyyMMdd"));
         }
         /// <summary>
         /// 显示数据
@@ -143,13 +143,13 @@ namespace LanveRel.Views
                 // The placeholder is shown while scanning. It is hidden only when at least one
                 // capture is found for the day. Both are done on the UI thread.
                 this.Invoke(new MethodInvoker(() => backImageWhite.Visible = true));
-                DirectoryInfo SystemFolder = new DirectoryInfo(string.Format(@"{0}\data\Capture", Application.StartupPath));
+                DirectoryInfo captureFolder = new DirectoryInfo(string.Format(@"{0}\data\Capture", Application.StartupPath));
                 // The names are gathered in a new list that then replaces the one the calendar draws
                 // from, so it never reads a list being filled.
                 List<string> names = new List<string>();
-                foreach (DirectoryInfo dirInfo in SystemFolder.GetDirectories())
+                foreach (DirectoryInfo dirInfo in captureFolder.GetDirectories())
                     names.Add(dirInfo.Name);
-                filename = names;
+                folderNames = names;
                 string thumbnailPath = String.Format(@"{0}\data\Capture\{1}\Thumbnails", Application.StartupPath, date);
                 // With no thumbnail folder, an empty list is passed on, so the gallery is cleared.
                 if (Directory.Exists(thumbnailPath))
@@ -196,12 +196,12 @@ namespace LanveRel.Views
             // not trigger a reload.
             if (this.isFirst)
             {
-                String Date = deDate.DateTime.ToString("yyyyMMdd");
+                String day = deDate.DateTime.ToString("yyyyMMdd");
                 // Reselecting the day already shown does nothing.
-                if (!String.IsNullOrEmpty(this.date) && this.date.Equals(Date)) return;
+                if (!String.IsNullOrEmpty(this.date) && this.date.Equals(day)) return;
                 lcDate.Text = deDate.DateTime.ToString("yyyy-MM-dd");
-                this.date = Date;
-                PicThread(Date);
+                this.date = day;
+                PicThread(day);
                 this.isFirst = false;
             }
         }
@@ -211,7 +211,7 @@ namespace LanveRel.Views
         }
         private void deDate_DrawItem(object sender, CustomDrawDayNumberCellEventArgs e)
         {
-            foreach (string item in filename)
+            foreach (string item in folderNames)
             {
                 // Fills a day cell whose yyyyMMdd matches a capture folder name. Repeated names
                 // fill the same cell again.
@@ -243,9 +243,9 @@ namespace LanveRel.Views
         }
         private void InvalidatedAgent(object sender, InvalidateEventArgs e)
         {
-            Control dic = (Control)sender;
+            Control control = (Control)sender;
             // Flushes only when the sender has this control's Name and no parent.
-            if (dic.Name != null && dic.Name.Equals(Name) && dic.Parent == null)
+            if (control.Name != null && control.Name.Equals(Name) && control.Parent == null)
             {
                 MemoryManagement.FlushMemory();
             }

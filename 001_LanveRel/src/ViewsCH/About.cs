@@ -39,9 +39,9 @@ namespace LanveRel.ViewsCH
             {
                 // The value is read only if its name is present, so a missing "fdbver" keeps
                 // "unknown" rather than failing on GetValue returning null.
-                foreach (String i in thisSoftKey.GetValueNames())
+                foreach (String name in thisSoftKey.GetValueNames())
                 {
-                    if (i.Equals("fdbver"))
+                    if (name.Equals("fdbver"))
                     {
                         str_dbver = thisSoftKey.GetValue("fdbver").ToString();
                     }

@@ -151,10 +151,7 @@ namespace LanveRel.ViewsCH
             lcDes.Location = new Point(lcSource.Location.X + lcSource.Size.Width + 5, lcSource.Location.Y + 2);
         }
 
-        /// <summary>
-        /// Bound to Click in InitializeComponent, not to EditValueChanged.
-        /// </summary>
-        private void peWeixin_EditValueChanged(object sender, EventArgs e)
+        private void peWeixin_Click(object sender, EventArgs e)
         {
             var weixin = new Weixin();
             weixin.ShowDialog();
@@ -265,7 +262,7 @@ namespace LanveRel.ViewsCH
             peWeixin.Properties.ReadOnly = true;
             peWeixin.Size = new Size(23, 18);
             peWeixin.TabIndex = 21;
-            peWeixin.Click += peWeixin_EditValueChanged;
+            peWeixin.Click += peWeixin_Click;
             peWeixin.MouseLeave += peWeixin_MouseLeaveEventHandler;
             peWeixin.MouseHover += peWeixin_MouseHoverEventHandler;
             // 

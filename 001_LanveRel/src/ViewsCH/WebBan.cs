@@ -36,19 +36,19 @@ namespace LanveRel.ViewsCH
         {
             this.lbcBlack.Items.Clear();
             this.lbcWhite.Items.Clear();
-            int num = UICore.ConfigData.GetInstance().configData.webbanOn;
+            int webbanOn = UICore.ConfigData.GetInstance().configData.webbanOn;
             // The toggle's Tag carries the mode value that tsIson_Toggled writes back to the
             // settings.
-            this.tsIson.Tag = num;
-            foreach (string current in UICore.ConfigData.GetInstance().configData.webBlack)
+            this.tsIson.Tag = webbanOn;
+            foreach (string web in UICore.ConfigData.GetInstance().configData.webBlack)
             {
-                this.lbcBlack.Items.Add(current);
+                this.lbcBlack.Items.Add(web);
             }
-            foreach (string current2 in UICore.ConfigData.GetInstance().configData.webWhite)
+            foreach (string web in UICore.ConfigData.GetInstance().configData.webWhite)
             {
-                this.lbcWhite.Items.Add(current2);
+                this.lbcWhite.Items.Add(web);
             }
-            if (num == 0)
+            if (webbanOn == 0)
             {
                 this.tsIson.IsOn = false;
                 this.tsIson.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
@@ -60,14 +60,14 @@ namespace LanveRel.ViewsCH
             this.showView(true);
             // Setting SelectedIndex here raises SelectedIndexChanged. That handler makes no change
             // because index + 1 already equals webbanOn.
-            if (num == 1)
+            if (webbanOn == 1)
             {
                 this.rgBlackWhite.SelectedIndex = 0;
                 this.blackOrWhite(true);
                 this.lcNote.Text = "禁止访问列表中的网站。";
                 return;
             }
-            if (num == 2)
+            if (webbanOn == 2)
             {
                 this.rgBlackWhite.SelectedIndex = 1;
                 this.blackOrWhite(false);
@@ -200,7 +200,7 @@ namespace LanveRel.ViewsCH
             }
         }
 
-        private void WebBlack_Invalidated(object sender, InvalidateEventArgs e)
+        private void WebBan_Invalidated(object sender, InvalidateEventArgs e)
         {
             Control control = (Control)sender;
             // Reloads from the shared settings when the panel is invalidated while it has a
@@ -339,7 +339,7 @@ namespace LanveRel.ViewsCH
             base.Controls.Add(this.lcSubTitle);
             base.Name = "WebBan";
             base.Size = new System.Drawing.Size(686, 417);
-            this.Invalidated += new System.Windows.Forms.InvalidateEventHandler(this.WebBlack_Invalidated);
+            this.Invalidated += new System.Windows.Forms.InvalidateEventHandler(this.WebBan_Invalidated);
             ((System.ComponentModel.ISupportInitialize)(this.lbcWhite)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tsIson.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lbcBlack)).EndInit();

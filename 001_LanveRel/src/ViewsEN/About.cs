@@ -33,9 +33,9 @@ namespace LanveRel.ViewsEN
                 strValueNames = myKey.GetValueNames();
                 // GetValue is read only after the name is found among the value names. The match
                 // is exact-case.
-                foreach (string subKeyName in strValueNames)
+                foreach (string valueName in strValueNames)
                 {
-                    if (subKeyName.Equals("fdbver"))
+                    if (valueName.Equals("fdbver"))
                     {
                         str_fdbver = myKey.GetValue("fdbver").ToString();
                     }

@@ -32,7 +32,7 @@ namespace LanveRel.ViewsEN
         private LabelControl labelControl2;
         private LabelControl lcNote;
         private LabelControl lcCapture;
-        private Link linkGameList;
+        private Link linkScreenshots;
 
         private void InitShow()
         {
@@ -122,7 +122,7 @@ namespace LanveRel.ViewsEN
         /// <summary>
         /// The link opens the same modal screenshot viewer as sbView_Click.
         /// </summary>
-        private void linkGameList_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
+        private void linkScreenshots_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             Screenshorts frm = new Screenshorts();
             frm.ShowDialog();
@@ -141,7 +141,7 @@ namespace LanveRel.ViewsEN
 
         private void InitializeComponent()
         {
-            linkGameList = new Link();
+            linkScreenshots = new Link();
             tsIson = new ToggleSwitch();
             seClear = new SpinEdit();
             seInterval = new SpinEdit();
@@ -149,25 +149,25 @@ namespace LanveRel.ViewsEN
             labelControl2 = new LabelControl();
             lcNote = new LabelControl();
             lcCapture = new LabelControl();
-            ((ISupportInitialize)linkGameList.Properties).BeginInit();
+            ((ISupportInitialize)linkScreenshots.Properties).BeginInit();
             ((ISupportInitialize)tsIson.Properties).BeginInit();
             ((ISupportInitialize)seClear.Properties).BeginInit();
             ((ISupportInitialize)seInterval.Properties).BeginInit();
             SuspendLayout();
             // 
-            // linkGameList
+            // linkScreenshots
             // 
-            linkGameList.Cursor = Cursors.Hand;
-            linkGameList.EditValue = "View Screenshots";
-            linkGameList.Location = new Point(148, 16);
-            linkGameList.Name = "linkGameList";
-            linkGameList.Properties.Appearance.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            linkGameList.Properties.Appearance.ForeColor = Color.FromArgb(0, 102, 204);
-            linkGameList.Properties.Appearance.Options.UseFont = true;
-            linkGameList.Properties.Appearance.Options.UseForeColor = true;
-            linkGameList.Size = new Size(114, 24);
-            linkGameList.TabIndex = 45;
-            linkGameList.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(linkGameList_OpenLink);
+            linkScreenshots.Cursor = Cursors.Hand;
+            linkScreenshots.EditValue = "View Screenshots";
+            linkScreenshots.Location = new Point(148, 16);
+            linkScreenshots.Name = "linkScreenshots";
+            linkScreenshots.Properties.Appearance.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            linkScreenshots.Properties.Appearance.ForeColor = Color.FromArgb(0, 102, 204);
+            linkScreenshots.Properties.Appearance.Options.UseFont = true;
+            linkScreenshots.Properties.Appearance.Options.UseForeColor = true;
+            linkScreenshots.Size = new Size(114, 24);
+            linkScreenshots.TabIndex = 45;
+            linkScreenshots.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(linkScreenshots_OpenLink);
             // 
             // tsIson
             // 
@@ -253,7 +253,7 @@ namespace LanveRel.ViewsEN
             // Capture
             // 
             AutoScaleMode = AutoScaleMode.None;
-            Controls.Add(linkGameList);
+            Controls.Add(linkScreenshots);
             Controls.Add(tsIson);
             Controls.Add(seClear);
             Controls.Add(seInterval);
@@ -263,7 +263,7 @@ namespace LanveRel.ViewsEN
             Controls.Add(lcCapture);
             Name = "Capture";
             Size = new Size(651, 485);
-            ((ISupportInitialize)linkGameList.Properties).EndInit();
+            ((ISupportInitialize)linkScreenshots.Properties).EndInit();
             ((ISupportInitialize)tsIson.Properties).EndInit();
             ((ISupportInitialize)seClear.Properties).EndInit();
             ((ISupportInitialize)seInterval.Properties).EndInit();

@@ -56,9 +56,9 @@ namespace LanveRel.ViewsEN
         //卸载产品
         private void sbUnistall_Click(object sender, EventArgs e)
         {
-            LanveRel.Form.Unistall main = new LanveRel.Form.Unistall();
+            LanveRel.Form.Unistall unistall = new LanveRel.Form.Unistall();
             // The dialog is modal, so this page waits until it closes.
-            main.ShowDialog();
+            unistall.ShowDialog();
         }
         private void ceParentMode_CheckedChanged(object sender, EventArgs e)
         {

@@ -145,7 +145,7 @@ namespace LanveRel.ViewsEN {
                 this.enterWeb();
         }
 
-        private void WebBlack_Invalidated(object sender, InvalidateEventArgs e) {
+        private void WebBan_Invalidated(object sender, InvalidateEventArgs e) {
             Control c = (Control)sender;
             if (c.Name != null && c.Name.Equals(this.Name) && c.Parent != null) {
                 InitShow();
