@@ -31,7 +31,7 @@ namespace LanveRel.Form
         {
             if (bFoundUpdate)
             {
-                if (this.sbCmd.Text.ToString().Equals("取消"))
+                if (this.sbCmd.Text.Equals("取消"))
                 {
                     if (XtraMessageBox.Show(this, "您确定要取消此次更新么，新版本将带给您全新体验\n点击确定退出更新，点击取消继续更新", "提示",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
@@ -41,7 +41,7 @@ namespace LanveRel.Form
                         return;
                     }
                 }
-                else if (this.sbCmd.Text.ToString().Equals("确定"))
+                else if (this.sbCmd.Text.Equals("确定"))
                 {
                     this.Close();
                     return;
@@ -107,9 +107,9 @@ namespace LanveRel.Form
 
             foreach (XmlNode pNode in doc.SelectSingleNode("version").ChildNodes)
             {
-                if (pNode.Attributes["language"].Value.ToString().Equals(language))
+                if (pNode.Attributes["language"].Value.Equals(language))
                 {
-                    string[] strServerVersion = pNode.Attributes["version"].Value.ToString().Split('.');
+                    string[] strServerVersion = pNode.Attributes["version"].Value.Split('.');
 
                     StringBuilder strbServerVersion = new StringBuilder();
                     foreach (string item in strServerVersion)
@@ -250,7 +250,7 @@ namespace LanveRel.Form
 
         private void Update_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.bFoundUpdate && this.sbCmd.Text.ToString().Equals("取消"))
+            if (this.bFoundUpdate && this.sbCmd.Text.Equals("取消"))
             {
                 this.FormCloseAgent();
             }

@@ -26,11 +26,9 @@ namespace LanveRel.Views
             if (this.backColorSetting == BackImage.BackColorSetting.TransParent)
                 this.pePic.BackColor = System.Drawing.Color.Transparent;
 
-            int PanelHeight = panel.Size.Height;
-            int PanelWidth = panel.Size.Width;
             // The control is centred once here. The SizeChanged subscription then re-centres it on
             // every resize of the host panel.
-            this.ChangeLocation(PanelHeight, PanelWidth);
+            this.ChangeLocation(panel.Size.Height, panel.Size.Width);
             panel.SizeChanged += new System.EventHandler(this.PanelSizeChanged);
         }
 
@@ -110,8 +108,7 @@ namespace LanveRel.Views
         {
             // Any index outside 0–2 falls to the default branch and leaves the current picture
             // unchanged.
-            SelectPicture su = (SelectPicture)picIndex;
-            switch (su)
+            switch ((SelectPicture)picIndex)
             {
                 case SelectPicture.Norecord:
                     this.pePic.EditValue = Resources.norecord;

@@ -53,7 +53,7 @@ namespace LanveRel.ViewsCH
             // The placeholder is attached to the shared panel only when the screen is shown, and
             // is brought to front above it.
             CHController.GetInstance().Panel.Controls.Add(this.backImageWhite);
-            this.backImageWhite.SetPicture(2);
+            this.backImageWhite.SetPicture(BackImage.DRAGFOLDER);
             this.backImageWhite.BringToFront();
         }
 

@@ -32,7 +32,6 @@ namespace LanveRel.ViewsCH
             // Attached once here, because the constructor runs once per page.
             bgwRegister.DoWork += new DoWorkEventHandler(bgwRegister_DoWork);
             bgwRegister.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgwRegister_RunWorkerCompleted);
-            string[] buildNum = this.ProductVersion.Split('.');
             // The hotkey is the only way back to the management window when the tray icon is
             // hidden, so the caption names it.
             if (ceTray.Checked)

@@ -193,8 +193,8 @@ namespace LanveRel.ViewsCH
 
         private void teWeb_KeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key, so pressing Enter adds the entry like the add button does.
-            if (e.KeyValue == 13)
+            // Pressing Enter adds the entry like the add button does.
+            if (e.KeyCode == Keys.Enter)
             {
                 this.enterWeb();
             }

@@ -140,8 +140,7 @@ namespace LanveRel.ViewsEN {
         }
 
         private void teWeb_KeyDown(object sender, KeyEventArgs e) {
-            // Key value 13 is Enter.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
                 this.enterWeb();
         }
 
