@@ -175,7 +175,7 @@ namespace UICore
         public Int32 SaveConfig(ConfigElements elements)
         {
             Int32 res = 0;
-            String str1 = string.Empty;
+            String keywords = string.Empty;
             try
             {
                 XmlDocument doc = new XmlDocument();
@@ -184,21 +184,21 @@ namespace UICore
                 XmlElement root = doc.CreateElement("data");
                 doc.AppendChild(root);
 
-                XmlElement child1 = doc.CreateElement("eye");
-                child1.SetAttribute("use", elements.eyeUse.ToString());
-                child1.SetAttribute("sleep", elements.eyeSleep.ToString());
-                child1.SetAttribute("on", elements.eyeOn);
-                root.AppendChild(child1);
+                XmlElement child = doc.CreateElement("eye");
+                child.SetAttribute("use", elements.eyeUse.ToString());
+                child.SetAttribute("sleep", elements.eyeSleep.ToString());
+                child.SetAttribute("on", elements.eyeOn);
+                root.AppendChild(child);
 
-                child1 = doc.CreateElement("capture");
-                child1.SetAttribute("interval", elements.captureInterval.ToString());
-                child1.SetAttribute("clear", elements.captureClear.ToString());
-                child1.SetAttribute("on", elements.captureOn);
-                root.AppendChild(child1);
+                child = doc.CreateElement("capture");
+                child.SetAttribute("interval", elements.captureInterval.ToString());
+                child.SetAttribute("clear", elements.captureClear.ToString());
+                child.SetAttribute("on", elements.captureOn);
+                root.AppendChild(child);
 
-                child1 = doc.CreateElement("web");
-                child1.SetAttribute("sensitivity", elements.Sensitivity.ToString());
-                child1.SetAttribute("on", elements.webOn);
+                child = doc.CreateElement("web");
+                child.SetAttribute("sensitivity", elements.Sensitivity.ToString());
+                child.SetAttribute("on", elements.webOn);
                 if (elements.webKeywords.Count > 0)
                 {
                     foreach (String item in elements.webKeywords)
@@ -206,102 +206,102 @@ namespace UICore
                         // Each keyword gets a trailing separator. For example, ["a","b"] becomes
                         // "a;b;". The reader drops empty entries, so the trailing ';' is harmless.
                         // A keyword that itself holds ';' comes back as two keywords.
-                        str1 += item + ";";
+                        keywords += item + ";";
                     }
                 }
-                child1.SetAttribute("keywords", str1);
-                root.AppendChild(child1);
+                child.SetAttribute("keywords", keywords);
+                root.AppendChild(child);
 
-                XmlElement child2 = doc.CreateElement("webban");
-                child2.SetAttribute("on", elements.webbanOn.ToString());
-                child2.SetAttribute("blackorwhite", elements.blackOrwhite.ToString());
-                root.AppendChild(child2);
+                XmlElement webban = doc.CreateElement("webban");
+                webban.SetAttribute("on", elements.webbanOn.ToString());
+                webban.SetAttribute("blackorwhite", elements.blackOrwhite.ToString());
+                root.AppendChild(webban);
                 // The black and white child elements are written only when their lists are
                 // non-empty. The reader treats an absent element as an empty list.
                 if (elements.webBlack.Count > 0)
                 {
-                    XmlElement e1 = doc.CreateElement("black");
-                    child2.AppendChild(e1);
+                    XmlElement black = doc.CreateElement("black");
+                    webban.AppendChild(black);
                     foreach (String item in elements.webBlack)
                     {
-                        child1 = doc.CreateElement("item");
-                        child1.SetAttribute("keywords", item);
-                        e1.AppendChild(child1);
+                        child = doc.CreateElement("item");
+                        child.SetAttribute("keywords", item);
+                        black.AppendChild(child);
                     }
                 }
                 if (elements.webWhite.Count > 0)
                 {
-                    XmlElement e1 = doc.CreateElement("white");
-                    child2.AppendChild(e1);
+                    XmlElement white = doc.CreateElement("white");
+                    webban.AppendChild(white);
                     foreach (String item in elements.webWhite)
                     {
-                        child1 = doc.CreateElement("item");
-                        child1.SetAttribute("keywords", item);
-                        e1.AppendChild(child1);
+                        child = doc.CreateElement("item");
+                        child.SetAttribute("keywords", item);
+                        white.AppendChild(child);
                     }
                 }
 
-                child1 = doc.CreateElement("chat");
-                child1.SetAttribute("on", elements.chatOn);
-                child1.SetAttribute("time", elements.chatTime.ToString());
-                root.AppendChild(child1);
+                child = doc.CreateElement("chat");
+                child.SetAttribute("on", elements.chatOn);
+                child.SetAttribute("time", elements.chatTime.ToString());
+                root.AppendChild(child);
 
-                child1 = doc.CreateElement("net");
-                child1.SetAttribute("on", elements.netOn);
-                child1.SetAttribute("time1", elements.netTime1.ToString());
-                child1.SetAttribute("time2", elements.netTime2.ToString());
-                root.AppendChild(child1);
+                child = doc.CreateElement("net");
+                child.SetAttribute("on", elements.netOn);
+                child.SetAttribute("time1", elements.netTime1.ToString());
+                child.SetAttribute("time2", elements.netTime2.ToString());
+                root.AppendChild(child);
 
-                XmlElement child3 = doc.CreateElement("game");
-                child3.SetAttribute("on", elements.gameOn);
-                child3.SetAttribute("time1", elements.gameTime1.ToString());
-                child3.SetAttribute("time2", elements.gameTime2.ToString());
-                root.AppendChild(child3);
+                XmlElement game = doc.CreateElement("game");
+                game.SetAttribute("on", elements.gameOn);
+                game.SetAttribute("time1", elements.gameTime1.ToString());
+                game.SetAttribute("time2", elements.gameTime2.ToString());
+                root.AppendChild(game);
                 // Game items go straight under the game element. The reader takes every child of
                 // game as an item.
                 if (elements.gameList.Count > 0)
                 {
                     foreach (String item in elements.gameList)
                     {
-                        child1 = doc.CreateElement("item");
-                        child1.SetAttribute("image", item);
-                        child3.AppendChild(child1);
+                        child = doc.CreateElement("item");
+                        child.SetAttribute("image", item);
+                        game.AppendChild(child);
                     }
                 }
 
-                XmlElement child4 = doc.CreateElement("config");
-                child4.SetAttribute("parentmode", elements.ParentMode.ToString());
-                child4.SetAttribute("tray", elements.Tray.ToString());
-                child4.SetAttribute("notice", elements.SetNotice.ToString());
-                root.AppendChild(child4);
+                XmlElement config = doc.CreateElement("config");
+                config.SetAttribute("parentmode", elements.ParentMode.ToString());
+                config.SetAttribute("tray", elements.Tray.ToString());
+                config.SetAttribute("notice", elements.SetNotice.ToString());
+                root.AppendChild(config);
 
                 // Only the path (Description) of each entry is kept. Text and Image are not saved.
                 if (elements.fileList.Count > 0)
                 {
-                    XmlElement ref1 = doc.CreateElement("xdir");
-                    root.AppendChild(ref1);
+                    XmlElement xdir = doc.CreateElement("xdir");
+                    root.AppendChild(xdir);
                     foreach (ExplorerFile item in elements.fileList)
                     {
-                        child1 = doc.CreateElement("item");
-                        child1.SetAttribute("path", item.Description);
-                        ref1.AppendChild(child1);
+                        child = doc.CreateElement("item");
+                        child.SetAttribute("path", item.Description);
+                        xdir.AppendChild(child);
                     }
                 }
 
-                String str = string.Format("{0}\\data\\data.db", Application.StartupPath);
-                String str2 = Path.GetDirectoryName(str);
+                String configFilePath = string.Format("{0}\\data\\data.db", Application.StartupPath);
+                String dir = Path.GetDirectoryName(configFilePath);
                 // Creates the data folder on first save, so saving works even before the file
                 // exists.
-                if (!Directory.Exists(str2))
+                if (!Directory.Exists(dir))
                 {
-                    Directory.CreateDirectory(str2);
+                    Directory.CreateDirectory(dir);
                 }
 
                 // The lock is held only for the disk write, not while the document is built.
                 IntPtr pLock = ConfigLock();
                 try
                 {
-                    doc.Save(str);
+                    doc.Save(configFilePath);
                 }
                 finally
                 {

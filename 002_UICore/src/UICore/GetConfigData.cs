@@ -35,8 +35,8 @@ namespace UICore
         /// </summary>
         public GetConfigData()
         {
-            String str = string.Format("{0}\\data\\data.db", Application.StartupPath);
-            if (File.Exists(str))
+            String configFilePath = string.Format("{0}\\data\\data.db", Application.StartupPath);
+            if (File.Exists(configFilePath))
             {
                 XmlDocument doc = new XmlDocument();
                 // Clearing the resolver stops the loader from fetching external DTDs or entities.
@@ -44,7 +44,7 @@ namespace UICore
                 IntPtr pLock = ConfigLock();
                 try
                 {
-                    doc.Load(str);
+                    doc.Load(configFilePath);
                 }
                 finally
                 {
@@ -52,8 +52,8 @@ namespace UICore
                 }
                 if (doc != null)
                 {
-                    XmlNode node1 = doc.SelectSingleNode("//data/eye");
-                    if (node1 == null)
+                    XmlNode eye = doc.SelectSingleNode("//data/eye");
+                    if (eye == null)
                     {
                         this.notExistEye();
                     }
@@ -61,135 +61,135 @@ namespace UICore
                     {
                         // A missing attribute gives 45, but a missing eye element gives 60 (see
                         // notExistEye). The two defaults differ.
-                        this.elements.eyeUse = node1.Attributes["use"] == null ? 45 : Convert.ToDecimal(node1.Attributes["use"].Value);
-                        this.elements.eyeSleep = node1.Attributes["sleep"] == null ? 15 : Convert.ToDecimal(node1.Attributes["sleep"].Value);
+                        this.elements.eyeUse = eye.Attributes["use"] == null ? 45 : Convert.ToDecimal(eye.Attributes["use"].Value);
+                        this.elements.eyeSleep = eye.Attributes["sleep"] == null ? 15 : Convert.ToDecimal(eye.Attributes["sleep"].Value);
                         // The private helper is used here, so a missing "on" reads as "0", not "".
-                        this.elements.eyeOn = isNullAttributes(node1.Attributes["on"]);
+                        this.elements.eyeOn = isNullAttributes(eye.Attributes["on"]);
                     }
-                    XmlNode node2 = doc.SelectSingleNode("//data/capture");
-                    if (node2 == null)
+                    XmlNode capture = doc.SelectSingleNode("//data/capture");
+                    if (capture == null)
                     {
                         this.notExistCapture();
                     }
                     else
                     {
-                        this.elements.captureInterval = node2.Attributes["interval"] == null ? 2 : Convert.ToDecimal(node2.Attributes["interval"].Value);
-                        this.elements.captureClear = node2.Attributes["clear"] == null ? 10 : Convert.ToDecimal(node2.Attributes["clear"].Value);
-                        this.elements.captureOn = isNullAttributes(node2.Attributes["on"]);
+                        this.elements.captureInterval = capture.Attributes["interval"] == null ? 2 : Convert.ToDecimal(capture.Attributes["interval"].Value);
+                        this.elements.captureClear = capture.Attributes["clear"] == null ? 10 : Convert.ToDecimal(capture.Attributes["clear"].Value);
+                        this.elements.captureOn = isNullAttributes(capture.Attributes["on"]);
                     }
-                    XmlNode node3 = doc.SelectSingleNode("//data/web");
-                    if (node3 == null)
+                    XmlNode web = doc.SelectSingleNode("//data/web");
+                    if (web == null)
                     {
                         this.notExistWeb();
                     }
                     else
                     {
                         // A missing attribute gives 2, while a missing web element gives 3.
-                        this.elements.Sensitivity = node3.Attributes["sensitivity"] == null ? 2 : Convert.ToInt32(node3.Attributes["sensitivity"].Value);
-                        this.elements.webOn = isNullAttributes(node3.Attributes["on"]);
+                        this.elements.Sensitivity = web.Attributes["sensitivity"] == null ? 2 : Convert.ToInt32(web.Attributes["sensitivity"].Value);
+                        this.elements.webOn = isNullAttributes(web.Attributes["on"]);
                         // ConfigData's helper is used here, so a missing keywords attribute gives
                         // "" and nothing is added.
-                        String str2 = ConfigData.isNullAttributes(node3.Attributes["keywords"]);
-                        if (!string.IsNullOrEmpty(str2))
+                        String keywords = ConfigData.isNullAttributes(web.Attributes["keywords"]);
+                        if (!string.IsNullOrEmpty(keywords))
                         {
-                            foreach (String str3 in str2.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                            foreach (String keyword in keywords.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
                             {
-                                this.elements.webKeywords.Add(str3);
+                                this.elements.webKeywords.Add(keyword);
                             }
                         }
                     }
-                    XmlNode node4 = doc.SelectSingleNode("//data/webban");
-                    if (node4 == null)
+                    XmlNode webban = doc.SelectSingleNode("//data/webban");
+                    if (webban == null)
                     {
                         this.notExistWebban();
                     }
                     else
                     {
-                        this.elements.webbanOn = node4.Attributes["on"] == null ? 0 : Convert.ToInt32(node4.Attributes["on"].Value);
-                        this.elements.blackOrwhite = node4.Attributes["blackorwhite"] == null ? 0 : Convert.ToInt32(node4.Attributes["blackorwhite"].Value);
-                        XmlNode node5 = doc.SelectSingleNode("//data/webban/black");
-                        if (node5 != null)
+                        this.elements.webbanOn = webban.Attributes["on"] == null ? 0 : Convert.ToInt32(webban.Attributes["on"].Value);
+                        this.elements.blackOrwhite = webban.Attributes["blackorwhite"] == null ? 0 : Convert.ToInt32(webban.Attributes["blackorwhite"].Value);
+                        XmlNode black = doc.SelectSingleNode("//data/webban/black");
+                        if (black != null)
                         {
                             // Every child of black is expected to have a keywords attribute.
                             // Without one, .Value on null throws.
-                            foreach (XmlNode node6 in node5)
+                            foreach (XmlNode item in black)
                             {
-                                this.elements.webBlack.Add(node6.Attributes["keywords"].Value);
+                                this.elements.webBlack.Add(item.Attributes["keywords"].Value);
                             }
                         }
-                        XmlNode node7 = doc.SelectSingleNode("//data/webban/white");
-                        if (node7 != null)
+                        XmlNode white = doc.SelectSingleNode("//data/webban/white");
+                        if (white != null)
                         {
-                            foreach (XmlNode node8 in node7)
+                            foreach (XmlNode item in white)
                             {
-                                this.elements.webWhite.Add(node8.Attributes["keywords"].Value);
+                                this.elements.webWhite.Add(item.Attributes["keywords"].Value);
                             }
                         }
                     }
-                    XmlNode node9 = doc.SelectSingleNode("//data/chat");
-                    if (node9 == null)
+                    XmlNode chat = doc.SelectSingleNode("//data/chat");
+                    if (chat == null)
                     {
                         this.notExistChat();
                     }
                     else
                     {
-                        this.elements.chatOn = isNullAttributes(node9.Attributes["on"]);
-                        this.elements.chatTime = node9.Attributes["time"] == null ? 60 : Convert.ToInt32(node9.Attributes["time"].Value);
+                        this.elements.chatOn = isNullAttributes(chat.Attributes["on"]);
+                        this.elements.chatTime = chat.Attributes["time"] == null ? 60 : Convert.ToInt32(chat.Attributes["time"].Value);
                     }
-                    XmlNode node10 = doc.SelectSingleNode("//data/net");
-                    if (node10 == null)
+                    XmlNode net = doc.SelectSingleNode("//data/net");
+                    if (net == null)
                     {
                         this.notExistNet();
                     }
                     else
                     {
-                        this.elements.netOn = isNullAttributes(node10.Attributes["on"]);
-                        this.elements.netTime1 = node10.Attributes["time1"] == null ? 0 : Convert.ToInt32(node10.Attributes["time1"].Value);
-                        this.elements.netTime2 = node10.Attributes["time2"] == null ? 0 : Convert.ToInt32(node10.Attributes["time2"].Value);
+                        this.elements.netOn = isNullAttributes(net.Attributes["on"]);
+                        this.elements.netTime1 = net.Attributes["time1"] == null ? 0 : Convert.ToInt32(net.Attributes["time1"].Value);
+                        this.elements.netTime2 = net.Attributes["time2"] == null ? 0 : Convert.ToInt32(net.Attributes["time2"].Value);
                     }
-                    XmlNode node11 = doc.SelectSingleNode("//data/game");
-                    if (node11 == null)
+                    XmlNode game = doc.SelectSingleNode("//data/game");
+                    if (game == null)
                     {
                         this.notExistGame();
                     }
                     else
                     {
-                        this.elements.gameOn = isNullAttributes(node11.Attributes["on"]);
-                        this.elements.gameTime1 = node11.Attributes["time1"] == null ? 0 : Convert.ToInt32(node11.Attributes["time1"].Value);
-                        this.elements.gameTime2 = node11.Attributes["time2"] == null ? 0 : Convert.ToInt32(node11.Attributes["time2"].Value);
+                        this.elements.gameOn = isNullAttributes(game.Attributes["on"]);
+                        this.elements.gameTime1 = game.Attributes["time1"] == null ? 0 : Convert.ToInt32(game.Attributes["time1"].Value);
+                        this.elements.gameTime2 = game.Attributes["time2"] == null ? 0 : Convert.ToInt32(game.Attributes["time2"].Value);
                         // All child nodes of game are read as items. Each must carry an image
                         // attribute.
-                        foreach (XmlNode node12 in node11)
+                        foreach (XmlNode item in game)
                         {
-                            this.elements.gameList.Add(node12.Attributes["image"].Value);
+                            this.elements.gameList.Add(item.Attributes["image"].Value);
                         }
                     }
                     // The "//" descendant step matches a config element at any depth under data,
                     // not only a direct child.
-                    XmlNode node13 = doc.SelectSingleNode("//data//config");
-                    if (node13 == null)
+                    XmlNode config = doc.SelectSingleNode("//data//config");
+                    if (config == null)
                     {
                         this.notExistConfig();
                     }
                     else
                     {
-                        this.elements.ParentMode = node13.Attributes["parentmode"] == null ? 0 : Convert.ToInt32(node13.Attributes["parentmode"].Value);
-                        this.elements.Tray = node13.Attributes["tray"] == null ? 0 : Convert.ToInt32(node13.Attributes["tray"].Value);
-                        this.elements.SetNotice = node13.Attributes["notice"] == null ? 0 : Convert.ToInt32(node13.Attributes["notice"].Value);
+                        this.elements.ParentMode = config.Attributes["parentmode"] == null ? 0 : Convert.ToInt32(config.Attributes["parentmode"].Value);
+                        this.elements.Tray = config.Attributes["tray"] == null ? 0 : Convert.ToInt32(config.Attributes["tray"].Value);
+                        this.elements.SetNotice = config.Attributes["notice"] == null ? 0 : Convert.ToInt32(config.Attributes["notice"].Value);
                     }
-                    XmlNode node14 = doc.SelectSingleNode("//data//xdir");
-                    if (node14 != null)
+                    XmlNode xdir = doc.SelectSingleNode("//data//xdir");
+                    if (xdir != null)
                     {
                         // Each path goes into both fileList and filePath, so the two lists stay
                         // the same length and order after a load.
-                        foreach (XmlNode node15 in node14)
+                        foreach (XmlNode item in xdir)
                         {
                             ExplorerFile file = new ExplorerFile
                             {
-                                Description = node15.Attributes["path"].Value
+                                Description = item.Attributes["path"].Value
                             };
                             this.elements.fileList.Add(file);
-                            this.elements.filePath.Add(node15.Attributes["path"].Value);
+                            this.elements.filePath.Add(item.Attributes["path"].Value);
                         }
                     }
                 }

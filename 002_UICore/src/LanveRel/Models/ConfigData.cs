@@ -33,13 +33,10 @@ namespace LanveRel.Models
 		/// <returns>属性值</returns>
 		public static String isNullAttributes(XmlNode node)
 		{
-			String str;
-
 			if (node == null)
 				return "";
 
-			str = node.Value;
-			return str;
+			return node.Value;
 		}
 
 		/// <summary>
@@ -49,14 +46,11 @@ namespace LanveRel.Models
 		/// <returns>属性值</returns>
 		public static Int32 intNullAttributes(XmlNode node)
 		{
-			int num = 0;
-
 			if (node == null)
-				return num;
+				return 0;
 
 			// A missing node gives 0. A value that is not an integer throws here.
-			num = Convert.ToInt32(node.Value);
-			return num;
+			return Convert.ToInt32(node.Value);
 		}
 		
 		private static ConfigData instance = null;
@@ -139,7 +133,7 @@ namespace LanveRel.Models
 		
 		public int SaveConfig(ConfigElements elements)
 		{
-			int num = 0;
+			int res = 0;
 
 			try {
 				XmlDocument doc = new XmlDocument();
@@ -192,10 +186,10 @@ namespace LanveRel.Models
 					child2 = doc.CreateElement("white");
 					webban.AppendChild(child2);
 					
-					foreach (string black in elements.webWhite)
+					foreach (string item in elements.webWhite)
 					{
 						child = doc.CreateElement("item");
-						child.SetAttribute("keywords", black);
+						child.SetAttribute("keywords", item);
 						child2.AppendChild(child);
 					}
 				}
@@ -220,10 +214,10 @@ namespace LanveRel.Models
 				// Game items sit directly under "game", with no wrapper element.
 				if (elements.gameList.Count > 0)
 				{
-					foreach (string black in elements.gameList)
+					foreach (string item in elements.gameList)
 					{
 						child = doc.CreateElement("item");
-						child.SetAttribute("image", black);
+						child.SetAttribute("image", item);
 						game.AppendChild(child);
 					}
 				}
@@ -239,10 +233,10 @@ namespace LanveRel.Models
 					child = doc.CreateElement("xdir");
 					root.AppendChild(child);
 					
-					foreach (var black in elements.fileList)
+					foreach (var item in elements.fileList)
 					{
 						child2 = doc.CreateElement("item");
-						child2.SetAttribute("path", black.Description);
+						child2.SetAttribute("path", item.Description);
 						child.AppendChild(child2);
 					}
 				}
@@ -265,13 +259,13 @@ namespace LanveRel.Models
 				} finally {
 					ConfigUnlock(hLock);
 				}
-				num = 1;
+				res = 1;
 			} catch (Exception ex) {
 				Debugger.Log(0, null, ex.Message);
 				Debugger.Log(0, null, "SaveConfig crashed");
 			}
 			// Returns 1 on success and 0 on any exception. The exception is logged, not rethrown.
-			return num;
+			return res;
 		}
 	}
 }
